@@ -161,11 +161,11 @@ namespace ITC81DB_0H
                     if (this.CollectionLotNo[i] == barcode)
                     {
                         productNo = i + 1;
-                        return barcodestatus = BarcodeStatus.Ok;
+                        return barcodestatus = BarcodeStatus.Normal;
                     }
                 }
                 productNo = 2;
-                return barcodestatus = BarcodeStatus.Error;
+                return barcodestatus = BarcodeStatus.NoMatch;
             }
             else
             {

@@ -9,26 +9,26 @@ namespace ITC81DB_0H
         /// <summary>
         /// 検出角度最小値
         /// </summary>
-        public static readonly string MinAngle = "5362";
+        public const string MinAngle = "5362";
         /// <summary>
         /// 検出角度最大値
         /// </summary>
-        public static readonly string MaxAngle = "5363";
+        public const string MaxAngle = "5363";
         /// <summary>
         /// 検出周波数
         /// </summary>
-        public static readonly string Frequency = "5364"; 
+        public const string Frequency = "5364"; 
         /// <summary>
         /// デコードタイムアウト
         /// </summary>
-        public static readonly string ReadingPhaseTimeout = "78";
+        public const string ReadingPhaseTimeout = "78";
        /// <summary>
         /// イメージングタイムアウト
        /// </summary>
-        public static readonly string Timeout = "79";
+        public const string Timeout = "79";
         /// <summary>
         /// リーディングコンディション
         /// </summary>
-        public static readonly string ReadingConditions = "5250";
+        public const string ReadingConditions = "5250";
     }
 }

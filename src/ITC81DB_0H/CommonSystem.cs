@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using SmartX;
-using ITC81DB_ImageDll;
 
 namespace ITC81DB_0H
 {

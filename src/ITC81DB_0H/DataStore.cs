@@ -351,7 +351,8 @@ namespace ITC81DB_0H
             CalBalans     = 4,
             CalStandby    = 5,
             CalFinish     = 6,
-            CalError      = 7
+            CalError      = 7,
+            CalWait       = 8
         }
 
         /// <summary>
