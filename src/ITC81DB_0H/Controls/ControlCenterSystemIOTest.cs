@@ -255,7 +255,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ControlCenterSystemBLDCMotorSetting));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ControlCenterSystemIOTest));
             smartGroupBox1 = new SmartGroupBox();
             groupBoxInput = new SmartGroupBox();
             buttonInputRead = new SmartButton();

@@ -13,362 +13,41 @@ namespace ITC81DB_0H.Forms
 {
     public partial class FormMain : Form
     {
-        public string PathDataBackupFolder { get; set; }
-        public ProductItem CurrentProductItem { get; set; }
-        public WeightData CurrentWeightData { get; set; }
 
-        private SmartSerialPort smartSerialPort1;
 
-        private SmartSerialPort smartSerialPort4;
 
-        private SmartSerialPort smartSerialPort3;
 
-        public SmartTCPMultiServer smartTCPMultiServer;
 
-        private SmartModbusSlave smartModbusSlave1;
 
-        private SmartModbusSlave smartModbusSlave3;
 
-        private SmartModbusSlave smartModbusSlave4;
 
-        public int CountingOutput1Count;
 
-        public int CountingOutput2Count;
 
-        /// <summary>
-        /// Builds the status reply frame, which is exactly six characters long: STX, an error
-        /// digit, a run digit, a two-digit product number, then ETX. It returns an empty string
-        /// when no request is pending.
-        /// </summary>
-        private string ResponseFrameOPT2()
-        {
-            StringBuilder data = new StringBuilder();
 
-            if (this.CurrentOPT2COM1.IsReceivedData)
-            {
-                // The flag is cleared before building the frame, so each received request gets
-                // exactly one reply and later ticks return an empty string.
-                this.CurrentOPT2COM1.IsReceivedData = false;
 
-                data.Append((char)0x02);
 
-                // Only the first matching error is reported, in this priority: receive error (1),
-                // setting status (2), product change failure (3). 0 means no error.
-                if (this.CurrentOPT2COM1.IsErrorReceivedData)
-                    data.Append("1");
-                else if (this.CurrentOPT2COM1.IsErrorSettingStatus)
-                    data.Append("2");
-                else if (this.CurrentOPT2COM1.IsFailProductChange)
-                    data.Append("3");
-                else
-                    data.Append("0");
 
-                if (this.CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Start)
-                    data.Append("0");
-                else
-                    data.Append("1");
 
-                // Numbers above 99 are sent as 00 so the field always stays two characters wide
-                // and the frame length never changes.
-                if (this.CurrentProductItem.Number <= 99)
-                    data.Append(string.Format("{0:d2}", this.CurrentProductItem.Number));
-                else
-                    data.Append("00");
 
-                data.Append((char)0x03);
 
-                return data.ToString();
-            }
-            return "";
-        }
 
-        private SerialOPT2 CurrentOPT2COM1;
 
-        private void SerialOPT2COM1Delegate()
-        {
-            // The timer is never stored or stopped, so each call adds another timer that ticks
-            // every 500 ms for the life of the form.
-            System.Windows.Forms.Timer timerOPT2 = new System.Windows.Forms.Timer();
-            timerOPT2.Interval = 500;
-            timerOPT2.Tick += new EventHandler(this.timerOPT2COM1_Tick);
-            timerOPT2.Enabled = true;
-        }
 
-        private void SerialOPT2COM3Delegate()
-        {
-            System.Windows.Forms.Timer timerOPT2 = new System.Windows.Forms.Timer();
-            timerOPT2.Interval = 500;
-            timerOPT2.Tick += new EventHandler(this.timerOPT2COM3_Tick);
-            timerOPT2.Enabled = true;
-        }
 
-        private void SerialOPT2COM4Delegate()
-        {
-            System.Windows.Forms.Timer timerOPT2 = new System.Windows.Forms.Timer();
-            timerOPT2.Interval = 500;
-            timerOPT2.Tick += new EventHandler(this.timerOPT2COM4_Tick);
-            timerOPT2.Enabled = true;
-        }
 
-        private void SerialOPT2EthernetDelegate()
-        {
-            System.Windows.Forms.Timer timerOPT2 = new System.Windows.Forms.Timer();
-            timerOPT2.Interval = 500;
-            timerOPT2.Tick += new EventHandler(this.timerOPT2Ethernet_Tick);
-            timerOPT2.Enabled = true;
-        }
 
-        public void OpenSerialCOM1()
-        {
-            // Mode 0 leaves the port unused and mode 16 is handled by the Modbus slave, so the
-            // plain serial port is not opened for either.
-            if (this.SystemConfig1.SerialCOM1Mode == 0 || this.SystemConfig1.SerialCOM1Mode == 16)
-                return;
 
-            // The port is closed first because the baud rate is changed before reopening.
-            if (this.smartSerialPort1.IsOpen)
-                this.smartSerialPort1.Close();
 
-            switch (this.SystemConfig1.SerialCOM1BaudRate)
-            {
-                case 0: this.smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-                case 1: this.smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE._19200; break;
-                case 2: this.smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE._38400; break;
-                case 3: this.smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE._115200; break;
-                // Any unknown baud index falls back to 9600.
-                default: this.smartSerialPort1.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-            }
-            this.smartSerialPort1.Open();
-        }
 
-        public void CloseSerialCOM1()
-        {
-            this.smartSerialPort1.Close();
-        }
 
-        public bool CheckOpenCOM1()
-        {
-            if (this.smartSerialPort1.IsOpen)
-                return true;
-            else
-                return false;
-        }
 
-        public void TransferDirectSerialCOM1(String strTemp)
-        {
-            // In mode 3 with print format 1, text is encoded with the ks_c_5601-1987 code page so
-            // non-ASCII characters survive; otherwise the string is written as ASCII. This method
-            // does not check IsOpen before writing.
-            if (this.SystemConfig1.SerialCOM1Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-            {
-                byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                this.smartSerialPort1.WriteNoneFrame(data);
-            }
-            else
-            {
-                this.smartSerialPort1.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-            }
-        }
 
-        public void TransferDirectSerialCOM1(byte[] buffer)
-        {
-            this.smartSerialPort1.WriteNoneFrame(buffer);
-        }
 
-        /// <summary>
-        /// Writes only when the port is open; data sent while the port is closed is dropped. With a
-        /// delay of 0 the data is written immediately. Otherwise it is queued and CreateTimer is
-        /// called so the data goes out later.
-        /// </summary>
-        public void TransferSerialCOM1(String strTemp)
-        {
-            if (this.smartSerialPort1.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM1 == 0)
-                {
-                    if (this.SystemConfig1.SerialCOM1Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-                    {
-                        byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                        this.smartSerialPort1.WriteNoneFrame(data);
-                    }
-                    else
-                    {
-                        this.smartSerialPort1.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-                    }
-                }
-                else
-                {
-                    this.QueueCOM1.Enqueue(strTemp);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM1);
-                }
-            }
-        }
 
-        public void TransferSerialCOM1(byte[] buffer)
-        {
-            if (this.smartSerialPort1.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM1 == 0)
-                {
-                    this.smartSerialPort1.WriteNoneFrame(buffer);
-                }
-                else
-                {
-                    this.QueueCOM1.Enqueue(buffer);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM1);
-                }
-            }
-        }
 
-        /// <summary>
-        /// Holds both strings and byte arrays waiting for a delayed COM1 send, so consumers must
-        /// check the type of each item.
-        /// </summary>
-        public System.Collections.Generic.Queue<object> QueueCOM1;
 
-        public void OpenSerialCOM3()
-        {
-            if (this.SystemConfig1.SerialCOM3Mode == 0 || this.SystemConfig1.SerialCOM3Mode == 16)
-                return;
 
-            if (this.smartSerialPort3.IsOpen)
-                this.smartSerialPort3.Close();
 
-            switch (this.SystemConfig1.SerialCOM3BaudRate)
-            {
-                case 0: this.smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-                case 1: this.smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE._19200; break;
-                case 2: this.smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE._38400; break;
-                case 3: this.smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE._115200; break;
-                default: this.smartSerialPort3.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-            }
-            this.smartSerialPort3.Open();
-        }
-
-        public void CloseSerialCOM3()
-        {
-            this.smartSerialPort3.Close();
-        }
-
-        public bool CheckOpenCOM3()
-        {
-            if (this.smartSerialPort3.IsOpen)
-                return true;
-            else
-                return false;
-        }
-
-        public void TransferDirectSerialCOM3(String strTemp)
-        {
-            if (this.SystemConfig1.SerialCOM3Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-            {
-                byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                this.smartSerialPort3.WriteNoneFrame(data);
-            }
-            else
-            {
-                this.smartSerialPort3.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-            }
-        }
-
-        public void TransferDirectSerialCOM3(byte[] buffer)
-        {
-            this.smartSerialPort3.WriteNoneFrame(buffer);
-        }
-
-        /// <summary>
-        /// Writes directly to the underlying SerialPort and skips the framing done by
-        /// WriteNoneFrame. The port must already be open.
-        /// </summary>
-        public void TransferDirectSerialCOM3RawData(String strTemp)
-        {
-            this.smartSerialPort3.RawSerialPort.Write(strTemp);
-        }
-
-        public void TransferDirectSerialCOM3RawData(byte[] buffer)
-        {
-            this.smartSerialPort3.RawSerialPort.Write(buffer, 0, buffer.Length);
-        }
-
-        public void TransferSerialCOM3(String strTemp)
-        {
-            if (this.smartSerialPort3.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM3 == 0)
-                {
-                    if (this.SystemConfig1.SerialCOM3Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-                    {
-                        byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                        this.smartSerialPort3.WriteNoneFrame(data);
-                    }
-                    else
-                    {
-                        this.smartSerialPort3.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-                    }
-                }
-                else
-                {
-                    this.QueueCOM3.Enqueue(strTemp);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM3);
-                }
-            }
-        }
-
-        public void TransferSerialCOM3(byte[] buffer)
-        {
-            if (this.smartSerialPort3.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM3 == 0)
-                {
-                    this.smartSerialPort3.WriteNoneFrame(buffer);
-                }
-                else
-                {
-                    this.QueueCOM3.Enqueue(buffer);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM3);
-                }
-            }
-        }
-
-        /// <summary>
-        /// The queue is shared with the framed sends, so nothing in the queue marks raw items as
-        /// different from framed ones.
-        /// </summary>
-        public void TransferSerialCOM3RawData(byte[] buffer)
-        {
-            if (this.smartSerialPort3.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM3 == 0)
-                {
-                    this.smartSerialPort3.RawSerialPort.Write(buffer, 0, buffer.Length);
-                }
-                else
-                {
-                    this.QueueCOM3.Enqueue(buffer);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM3);
-                }
-            }
-        }
-
-        public System.Collections.Generic.Queue<object> QueueCOM3;
-
-        public void ReceiveSerialCOM3()
-        {
-            byte[] readData;
-            SmartSerialPort.FRAMEDATAREADSTATUS readStatus;
-
-            try
-            {
-                readStatus = this.smartSerialPort3.ReadQueue(out readData);
-
-                // The decoded value is not used; any read failure is silently ignored.
-                string value = Encoding.Default.GetString(readData, 0, readData.Length);
-            }
-            catch
-            {
-                return;
-            }
-        }
 
         /// <summary>
         /// Reconfigures COM3 framing for a barcode reader. The port is closed first because framing
@@ -407,123 +86,17 @@ namespace ITC81DB_0H.Forms
             this.smartSerialPort3.Open();
         }
 
-        public void OpenSerialCOM4()
-        {
-            if (this.SystemConfig1.SerialCOM4Mode == 0 || this.SystemConfig1.SerialCOM4Mode == 16)
-                return;
 
-            if (this.smartSerialPort4.IsOpen)
-                this.smartSerialPort4.Close();
 
-            switch (this.SystemConfig1.SerialCOM4BaudRate)
-            {
-                case 0: this.smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-                case 1: this.smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE._19200; break;
-                case 2: this.smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE._38400; break;
-                case 3: this.smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE._115200; break;
-                default: this.smartSerialPort4.Baud_Rate = SmartSerialPort.BAUDRATE._9600; break;
-            }
-            this.smartSerialPort4.Open();
-        }
 
-        public void CloseSerialCOM4()
-        {
-            this.smartSerialPort4.Close();
-        }
 
-        public bool CheckOpenCOM4()
-        {
-            if (this.smartSerialPort4.IsOpen)
-                return true;
-            else
-                return false;
-        }
 
-        public void TransferDirectSerialCOM4(String strTemp)
-        {
-            if (this.SystemConfig1.SerialCOM4Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-            {
-                byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                this.smartSerialPort4.WriteNoneFrame(data);
-            }
-            else
-            {
-                this.smartSerialPort4.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-            }
-        }
 
-        public void TransferDirectSerialCOM4(byte[] buffer)
-        {
-            this.smartSerialPort4.WriteNoneFrame(buffer);
-        }
 
-        public void TransferSerialCOM4(String strTemp)
-        {
-            if (this.smartSerialPort4.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM4 == 0)
-                {
-                    if (this.SystemConfig1.SerialCOM4Mode == 3 && this.SystemConfig1.StatisticsPrintFormat == 1)
-                    {
-                        byte[] data = Encoding.GetEncoding("ks_c_5601-1987").GetBytes(strTemp);
-                        this.smartSerialPort4.WriteNoneFrame(data);
-                    }
-                    else
-                    {
-                        this.smartSerialPort4.WriteNoneFrame(strTemp, SmartSerialPort.CODETYPES.ASCII);
-                    }
-                }
-                else
-                {
-                    this.QueueCOM4.Enqueue(strTemp);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM4);
-                }
-            }
-        }
 
-        public void TransferSerialCOM4(byte[] buffer)
-        {
-            if (this.smartSerialPort4.IsOpen)
-            {
-                if (this.SystemConfig1.TransmissionDelayTimeCOM4 == 0)
-                {
-                    this.smartSerialPort4.WriteNoneFrame(buffer);
-                }
-                else
-                {
-                    this.QueueCOM4.Enqueue(buffer);
-                    CreateTimer(DataStore.MenuBottomConfiguration.SerialCOM4);
-                }
-            }
-        }
 
-        public System.Collections.Generic.Queue<object> QueueCOM4;
 
-        public static byte[] GetBytes(int argument)
-        {
-            byte[] intBytes;
-            intBytes = BitConverter.GetBytes(argument);
 
-            return intBytes;
-        }
-
-        public static byte[] GetBytes(float argument)
-        {
-            byte[] intBytes;
-            intBytes = BitConverter.GetBytes(argument);
-
-            return intBytes;
-        }
-
-        public static byte[] GetBytes(uint argument)
-        {
-            byte[] intBytes;
-            intBytes = BitConverter.GetBytes(argument);
-
-            return intBytes;
-        }
-
-        private static int TotalBytes = 50;
 
         /// <summary>
         /// Builds the binary result record sent to other devices. Every field is written most
@@ -661,65 +234,15 @@ namespace ITC81DB_0H.Forms
         }
 
         #region Modbus
-        public void OpenModbusCOM1()
-        {
-            if (this.SystemConfig1.SerialCOM1Mode == 0)
-                return;
 
-            // The slave is ended before it is started, so calling this method again restarts the
-            // slave instead of starting it twice.
-            if (this.SystemConfig1.SerialCOM1Mode == 16)
-            {
-                CloseModbusCOM1();
-                this.smartModbusSlave1.Start();
-            }
-        }
-
-        public void CloseModbusCOM1()
-        {
-            if (this.smartModbusSlave1.IsOpen)
-                this.smartModbusSlave1.End();
-        }
         #endregion
 
         #region Modbus
-        public void OpenModbusCOM3()
-        {
-            if (this.SystemConfig1.SerialCOM3Mode == 0)
-                return;
 
-            if (this.SystemConfig1.SerialCOM3Mode == 16)
-            {
-                CloseModbusCOM3();
-                this.smartModbusSlave3.Start();
-            }
-        }
-
-        public void CloseModbusCOM3()
-        {
-            if (this.smartModbusSlave3.IsOpen)
-                this.smartModbusSlave3.End();
-        }
         #endregion
 
         #region Modbus
-        public void OpenModbusCOM4()
-        {
-            if (this.SystemConfig1.SerialCOM4Mode == 0)
-                return;
 
-            if (this.SystemConfig1.SerialCOM4Mode == 16)
-            {
-                CloseModbusCOM4();
-                this.smartModbusSlave4.Start();
-            }
-        }
-
-        public void CloseModbusCOM4()
-        {
-            if (this.smartModbusSlave4.IsOpen)
-                this.smartModbusSlave4.End();
-        }
         #endregion
 
         #region Ethernet CLient
@@ -741,49 +264,7 @@ namespace ITC81DB_0H.Forms
 
         private StreamWriter EthernetStmWriter;
 
-        public void EthernetClientConnect()
-        {
-            // Returns early while a connection is active, so at most one receive thread is started
-            // from here.
-            if (IsEthernetThreadStop == false)
-                return;
 
-            if (this.SystemConfig2.IsEthernetEnable == false)
-            {
-                TextStatusOut("<Disable");
-                return;
-            }
-            else if (String.Compare(this.SystemConfig2.EthernetAddress, "0.0.0.0") == 0)
-            {
-                TextStatusOut("<Addr Err");
-                return;
-            }
-
-            try
-            {
-                Thread EthernetClientThread = new Thread(EthernetClientReceiveThread);
-                // A background thread, so it does not keep the process alive when the form closes.
-                EthernetClientThread.IsBackground = true;
-                EthernetClientThread.Start();
-            }
-            catch
-            {
-                TextStatusOut(">Thread Error");
-                return;
-            }
-        }
-
-        public void EthernetClientDisconnect()
-        {
-            IsEthernetThreadStop = true;
-
-            DelegateUISeverStatus(false);
-
-            if (EthernetStmReader != null) EthernetStmReader.Close();
-            if (EthernetStmWriter != null) EthernetStmWriter.Close();
-            if (EthernetNetStream != null) EthernetNetStream.Close();
-            if (EthernetTcpClient != null) EthernetTcpClient.Close();
-        }
 
         /// <summary>
         /// Runs on a worker thread. All UI and send calls go through Invoke, which blocks until the
@@ -864,7 +345,6 @@ namespace ITC81DB_0H.Forms
             this.ChildFormMainDisplay.UpdateEthernetStatusDisplay(status);
         }
 
-        private delegate void UIServerStatusCallback(Boolean status);
 
         private void DelegateUISeverStatus(Boolean status)
         {
@@ -880,7 +360,6 @@ namespace ITC81DB_0H.Forms
                 this.ChildFormMenu.CenterConfiEthernet.UpdateEthernetStatusDisplay(value);
         }
 
-        private delegate void TextStatusCallback(string value);
 
         private void DelegateTextStatusOut(String value)
         {
@@ -888,7 +367,6 @@ namespace ITC81DB_0H.Forms
             Invoke(CH, new object[1] { value });
         }
 
-        private delegate void TransferDataCollbaack(String data);
 
         private delegate void TransferDataCollbaack2(byte[] data);
 
@@ -1044,11 +522,7 @@ namespace ITC81DB_0H.Forms
         }
         #endregion
 
-        public SystemConfigurationItem1 SystemConfig1;
-        public SystemConfigurationItem2 SystemConfig2;
 
-        public FormMainDisplay ChildFormMainDisplay;
-        public FormMenu ChildFormMenu;
 
         /// <summary>
         /// Deletes backup files older than 180 days and creates the backup folder if it does not

@@ -4,37 +4,19 @@ using System.Diagnostics;
 using System.IO.Ports;
 using System.Threading;
 using SmartX;
-using TALDARIA.DataStore;
 
-namespace TALDARIA.Forms
+namespace ITC81DB_0H.Forms
 {
     public partial class FormMain : Form
     {
 
         #region Member variable
 
-        // SmartX object.
-        public SmartThread smartThread;
         private SmartTimer smartTimerUpdate;
 
-        /// <summary>
-        /// ConverterAlarm reads these flags: the lamp and buzzer are requested only while they are
-        /// false.
-        /// </summary>
-        public bool IsBuzzerOnDataSend;
-        public bool IsLampOnDataSend;
-        public bool FlagThreadMessage1;
 
-        public ProductItem CurrentProductItem { get; set; }
-        public WeightData CurrentWeightData { get; set; }
 
-        public SystemConfigurationItem1 SystemConfig1;
-        public FeedbackItem CurrentFeedbackItem;
-        public SystemParameter1 CurrentSystemParameter1;
-        public SystemParameter2 CurrentSystemParameter2;
 
-        public FormMainDisplay ChildFormMainDisplay;
-        public FormMenu ChildFormMenu;
 
         /// <summary>
         /// Holds the chunk, its index and the last-chunk flag shared by SendUpdateForMain and
@@ -42,11 +24,6 @@ namespace TALDARIA.Forms
         /// </summary>
         public UpdateForMainBoard UpdateForMain;
 
-        public Barcode CurrentBarcode;
-        /// <summary>
-        /// Filled by ConverterResult.
-        /// </summary>
-        JudgmentResult CurrentJudgmentResult;
 
         #endregion
 

@@ -1,4 +1,4 @@
-using TALDARIA.Controls;
+using ITC81DB_0H.Controls;
 using System;
 using System.Data;
 using System.Collections.ObjectModel;
@@ -9,11 +9,10 @@ using System.Text;
 using System.Windows.Forms;
 
 using SmartX;
-using SmartX.Controls;
 
 using System.Security.Cryptography;
 using System.Media;
-namespace TALDARIA.Forms
+namespace ITC81DB_0H.Forms
 {
   public partial class FormMain : Form
   {
