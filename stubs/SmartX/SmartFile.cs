@@ -1,0 +1,249 @@
+// Stand-in for the maker's SmartX library: SmartFile (fixed-size struct records, fixed-size
+// string slots and appended text lines in one real file), written from the callers in src/, not
+// from the real library.
+//
+// Record i of a struct type T lives at byte offset i * Marshal.SizeOf(T) and holds the marshalled
+// layout of the struct. String slot i lives at i * 100 bytes (UTF-8, NUL padded). WriteString(line)
+// appends the line and CR LF at the end of the file. FilePathName is used exactly as given (as the
+// callers' own File.Exists/Directory calls use the same strings).
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace SmartX
+{
+    public class SmartFile : Component
+    {
+        private const int StringSlotSize = 100;
+
+        private FileStream stream;
+        private byte[] allBuffer;
+        private int sequentialIndex;
+
+        /// <summary>Path of the file, used as given.</summary>
+        public string FilePathName { get; set; }
+
+        public bool IsOpen => stream != null;
+
+        /// <summary>
+        /// Opens FilePathName for reading and writing, creating the file (and its folder) if
+        /// missing. Never throws: on failure IsOpen stays false, later reads throw and writes are
+        /// dropped.
+        /// </summary>
+        public void Open(int bufferSize)
+        {
+            Close();
+            string path = FilePathName;
+            try
+            {
+                string dir = Path.GetDirectoryName(Path.GetFullPath(path));
+                if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
+                stream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite,
+                    Math.Max(4096, Math.Min(bufferSize, 1 << 20)));
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("SmartX: cannot open file '" + path + "': " + ex.Message);
+                stream = null;
+            }
+            sequentialIndex = 0;
+            allBuffer = null;
+        }
+
+        /// <summary>Flushes and closes; harmless when closed.</summary>
+        public void Close()
+        {
+            FileStream s = stream;
+            stream = null;
+            allBuffer = null;
+            if (s == null) return;
+            try { s.Flush(); } catch { }
+            s.Dispose();
+        }
+
+        // ---- struct records ----
+
+        /// <summary>Writes one record at once.</summary>
+        public void WriteStructure(object structure, int index)
+        {
+            WriteRecord(structure, index);
+            stream?.Flush();
+        }
+
+        /// <summary>Writes one record of a batch (flushed by WriteStructure_End or WriteString_End).</summary>
+        public void WriteStructure_Begin(object structure, int index)
+        {
+            WriteRecord(structure, index);
+            sequentialIndex = index + 1;
+        }
+
+        /// <summary>Writes the next record of a batch (indices 0, 1, 2, ... from Open or the last End).</summary>
+        public void WriteStructure_Begin(object structure)
+        {
+            WriteRecord(structure, sequentialIndex);
+            sequentialIndex++;
+        }
+
+        public void WriteStructure_End()
+        {
+            stream?.Flush();
+            sequentialIndex = 0;
+        }
+
+        /// <summary>Reads record 'index' of the given struct type (throws when it is not in the file).</summary>
+        public object ReadStructure(int index, Type type)
+        {
+            int size = Marshal.SizeOf(type);
+            FileStream s = RequireOpen();
+            var bytes = new byte[size];
+            s.Position = (long)index * size;
+            ReadExactly(s, bytes);
+            return FromBytes(bytes, 0, type);
+        }
+
+        /// <summary>Loads the whole file into memory for ReadStructureBuffer.</summary>
+        public bool ReadStructureAllBuffer()
+        {
+            try
+            {
+                FileStream s = RequireOpen();
+                var bytes = new byte[s.Length];
+                s.Position = 0;
+                ReadExactly(s, bytes);
+                allBuffer = bytes;
+                return true;
+            }
+            catch
+            {
+                allBuffer = null;
+                return false;
+            }
+        }
+
+        /// <summary>Decodes record 'index' from the buffer loaded by ReadStructureAllBuffer.</summary>
+        public object ReadStructureBuffer(Type type, int index)
+        {
+            if (allBuffer == null) throw new InvalidOperationException("SmartFile: ReadStructureAllBuffer was not called.");
+            int size = Marshal.SizeOf(type);
+            long offset = (long)index * size;
+            if (index < 0 || offset + size > allBuffer.Length)
+                throw new EndOfStreamException("SmartFile: record " + index + " is not in " + FilePathName);
+            return FromBytes(allBuffer, (int)offset, type);
+        }
+
+        // ---- strings ----
+
+        /// <summary>Appends one text line (for log files).</summary>
+        public void WriteString(string line)
+        {
+            FileStream s = stream;
+            if (s == null) return;
+            byte[] bytes = Encoding.UTF8.GetBytes((line ?? "") + "\r\n");
+            s.Seek(0, SeekOrigin.End);
+            s.Write(bytes, 0, bytes.Length);
+            s.Flush();
+        }
+
+        /// <summary>Writes a string into fixed slot 'index'.</summary>
+        public void WriteString(string value, int index)
+        {
+            FileStream s = stream;
+            if (s == null) return;
+            var slot = new byte[StringSlotSize];
+            byte[] bytes = Encoding.UTF8.GetBytes(value ?? "");
+            Array.Copy(bytes, slot, Math.Min(bytes.Length, StringSlotSize - 1));
+            s.Position = (long)index * StringSlotSize;
+            s.Write(slot, 0, slot.Length);
+            s.Flush();
+        }
+
+        /// <summary>Reads fixed string slot 'index' (throws when it is not in the file).</summary>
+        public string ReadString(int index)
+        {
+            FileStream s = RequireOpen();
+            var slot = new byte[StringSlotSize];
+            s.Position = (long)index * StringSlotSize;
+            ReadExactly(s, slot);
+            int len = Array.IndexOf(slot, (byte)0);
+            return Encoding.UTF8.GetString(slot, 0, len < 0 ? slot.Length : len);
+        }
+
+        /// <summary>Ends a batch of writes (flush).</summary>
+        public void WriteString_End()
+        {
+            stream?.Flush();
+            sequentialIndex = 0;
+        }
+
+        // ---- helpers ----
+
+        private FileStream RequireOpen()
+        {
+            if (stream == null) throw new InvalidOperationException("SmartFile: file is not open (" + FilePathName + ").");
+            return stream;
+        }
+
+        private void WriteRecord(object structure, int index)
+        {
+            if (structure == null) throw new ArgumentNullException(nameof(structure));
+            FileStream s = stream;
+            if (s == null) return;
+            byte[] bytes = ToBytes(structure);
+            s.Position = (long)index * bytes.Length;
+            s.Write(bytes, 0, bytes.Length);
+        }
+
+        private static byte[] ToBytes(object structure)
+        {
+            int size = Marshal.SizeOf(structure.GetType());
+            var bytes = new byte[size];
+            IntPtr p = Marshal.AllocHGlobal(size);
+            try
+            {
+                // Zero the memory so padding and unset characters are written as 0.
+                Marshal.Copy(bytes, 0, p, size);
+                Marshal.StructureToPtr(structure, p, false);
+                Marshal.Copy(p, bytes, 0, size);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(p);
+            }
+            return bytes;
+        }
+
+        private static object FromBytes(byte[] bytes, int offset, Type type)
+        {
+            int size = Marshal.SizeOf(type);
+            IntPtr p = Marshal.AllocHGlobal(size);
+            try
+            {
+                Marshal.Copy(bytes, offset, p, size);
+                return Marshal.PtrToStructure(p, type);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(p);
+            }
+        }
+
+        private static void ReadExactly(Stream s, byte[] buffer)
+        {
+            int read = 0;
+            while (read < buffer.Length)
+            {
+                int n = s.Read(buffer, read, buffer.Length - read);
+                if (n <= 0) throw new EndOfStreamException("SmartFile: unexpected end of file.");
+                read += n;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Close();
+            base.Dispose(disposing);
+        }
+    }
+}
