@@ -2,20 +2,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataStore;
-using SerialComm;
-using ITC81DB_ImageDll;
-using ITC81DB_0H.Trans;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H;
 using ITC81DB_0H.Forms;
-using ITC81DB_0H.Printing;
-using ITC81DB_0H.Dialog;
 
 namespace ITC81DB_0H
 {
     public partial class ControlCenterInforSystem2 : UserControl
     {
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Order matters: InitializeComponent must create the labels before InitializeDesign writes
         /// to them, and ParentForm must be set before InitializeDesign, because it reads the

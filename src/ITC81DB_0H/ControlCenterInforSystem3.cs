@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using SmartX;
 
 using ITC81DB_0H.Forms;
-using ITC81DB_0H.etc;
 
 namespace ITC81DB_0H
 {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ITC81DB_0H.Forms;
-using ITC81DB_0H.DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.DialogForms;
 using ITC81DB_0H_ImageDll;
 

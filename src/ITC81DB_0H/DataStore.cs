@@ -179,7 +179,8 @@ namespace ITC81DB_0H
             Help              = 3,
             IOTest            = 4,
             JudgmentSetting   = 5,
-            SorterSetting     = 6
+            SorterSetting     = 6,
+            BLDCMotorSetting  = 7
         }
 
         //MenuMode - Basic
@@ -284,6 +285,7 @@ namespace ITC81DB_0H
             SystemSorterSetting = 32,
             SystemJudgmentAuto = 33,
             SystemJudgmentSelect =34,
+            SystemBLDCMotorSetting = 35,
 
         }
 

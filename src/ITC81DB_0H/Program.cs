@@ -11,12 +11,6 @@ using ITC81DB_0H.Forms;
 using System.Xml.Serialization;
 
 
-using SmartX.CommandStruct;
-using SmartX.Devices;
-using SmartX.FCMP;
-using SmartX.ScannerLib;
-using SmartX.SmartXTypes;
-using SmartX.Databases;
 
 
 namespace ITC81DB_0H

@@ -256,6 +256,25 @@ namespace ITC81DB_0H
         /// </summary>
         private bool m_IsCommunicationOption;
 
+        /// <summary>
+        /// Modbus RTU slave addresses of COM1, COM3 and COM4 in serial mode 22
+        /// (FormMain.OpenModbusSlaveCOMx). The configuration file has no place for them, so they
+        /// keep the default address 1.
+        /// </summary>
+        private int m_ModbusRTUSlaveIDCOM1;
+        private int m_ModbusRTUSlaveIDCOM3;
+        private int m_ModbusRTUSlaveIDCOM4;
+
+        /// <summary>
+        /// Modbus RTU function of serial mode 22 (0 = slave, 1 = master), barcode scanner type on
+        /// COM3 (0 = none) and the local port of the Ethernet server, as ControlCenterConfiSerial
+        /// and ControlCenterConfiEthernet use them. The configuration file has no place for them
+        /// either, so they keep their defaults.
+        /// </summary>
+        private int m_ModbusRTUSelectFunction;
+        private int m_Barcode;
+        private int m_EthernetLocalPort;
+
 
         /// <summary>
         /// RXgN^.
@@ -769,6 +788,37 @@ namespace ITC81DB_0H
             set { m_IsCommunicationOption = value; }
         }
 
+        public int ModbusRTUSlaveIDCOM1
+        {
+            get { return m_ModbusRTUSlaveIDCOM1; }
+            set { m_ModbusRTUSlaveIDCOM1 = value; }
+        }
+        public int ModbusRTUSlaveIDCOM3
+        {
+            get { return m_ModbusRTUSlaveIDCOM3; }
+            set { m_ModbusRTUSlaveIDCOM3 = value; }
+        }
+        public int ModbusRTUSlaveIDCOM4
+        {
+            get { return m_ModbusRTUSlaveIDCOM4; }
+            set { m_ModbusRTUSlaveIDCOM4 = value; }
+        }
+        public int ModbusRTUSelectFunction
+        {
+            get { return m_ModbusRTUSelectFunction; }
+            set { m_ModbusRTUSelectFunction = value; }
+        }
+        public int Barcode
+        {
+            get { return m_Barcode; }
+            set { m_Barcode = value; }
+        }
+        public int EthernetLocalPort
+        {
+            get { return m_EthernetLocalPort; }
+            set { m_EthernetLocalPort = value; }
+        }
+
 
         #endregion
 
@@ -878,6 +928,15 @@ namespace ITC81DB_0H
 
             // °Μζΐ–Κ]̼IvV[
             IsCommunicationOption = false;
+
+            ModbusRTUSlaveIDCOM1 = 1;
+            ModbusRTUSlaveIDCOM3 = 1;
+            ModbusRTUSlaveIDCOM4 = 1;
+
+            ModbusRTUSelectFunction = 0;
+            Barcode = 0;
+            // the port FormMain gives smartTCPMultiServer at start
+            EthernetLocalPort = 502;
         }
 
         #endregion

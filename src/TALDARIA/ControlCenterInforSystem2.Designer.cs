@@ -1,4 +1,4 @@
-namespace TALDARIA
+namespace ITC81DB_0H
 {
     partial class ControlCenterInforSystem2
     {

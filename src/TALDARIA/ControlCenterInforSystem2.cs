@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 using SmartX;
-using DataStore;
-using GalnetixGraphics;
-using ManufactureLot;
-using SystemParameter;
+using static ITC81DB_0H.DataStore;
 
-namespace TALDARIA
+namespace ITC81DB_0H
 {
     public partial class ControlCenterInforSystem2 : UserControl
     {

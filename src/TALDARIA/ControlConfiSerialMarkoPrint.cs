@@ -5,9 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SmartX;
 
-using DataStore;
+using static ITC81DB_0H.DataStore;
 
-namespace TALDARIA
+namespace ITC81DB_0H
 {
     /// <summary>
     /// Settings panel for the marking printer on serial ports COM1, COM3 and COM4. It covers the
@@ -313,7 +313,7 @@ namespace TALDARIA
         /// InitializeComponent must run first so the controls exist, and ParentForm must be set
         /// before InitializeDesign, because that reads the language through it.
         /// </summary>
-        public ControlConfiSerialMarkoPrint(TALDARIA.Forms.FormMenu parent)
+        public ControlConfiSerialMarkoPrint(ITC81DB_0H.Forms.FormMenu parent)
         {
             InitializeComponent();
             this.ParentForm = parent;
@@ -325,7 +325,7 @@ namespace TALDARIA
         /// This property hides the inherited ParentForm, so inside this class ParentForm means the
         /// FormMenu passed to the constructor.
         /// </summary>
-        public TALDARIA.Forms.FormMenu ParentForm { get; private set; }
+        public ITC81DB_0H.Forms.FormMenu ParentForm { get; private set; }
 
         //================================================================
         // 명칭 : void InitializeDesign()
@@ -335,13 +335,13 @@ namespace TALDARIA
         {
             // A new Class1 is created on each call, and every branch except Czech copies its image
             // into a new Bitmap.
-            TALDARIA_ImageDll.Class1 icon = new TALDARIA_ImageDll.Class1();
+            ITC81DB_0H_ImageDll.Class1 icon = new ITC81DB_0H_ImageDll.Class1();
 
             // Language Image Select
             if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English) 
             {
                 //back color
-                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(TALDARIA_ImageDll.Class1.ButtonImages.serial_background));
+                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.serial_background));
 
                 //text
                 this.buttonMarkoprintInput.Text = "Input";
@@ -356,7 +356,7 @@ namespace TALDARIA
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Chinese)
             {
                 //back color
-                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(TALDARIA_ImageDll.Class1.ButtonImages.중국어_42번));
+                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.중국어_42번));
 
                 //text
                 this.buttonMarkoprintInput.Text = "输入";
@@ -377,7 +377,7 @@ namespace TALDARIA
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
                 //back color
-                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(TALDARIA_ImageDll.Class1.ButtonImages.러시아어_42번));
+                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.러시아어_42번));
             
                 //text
                 this.buttonMarkoprintInput.Text = "Ввод";
@@ -392,7 +392,7 @@ namespace TALDARIA
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.German)
             {
                 //back color
-                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(TALDARIA_ImageDll.Class1.ButtonImages.독어_43번));
+                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.독어_43번));
 
                 //text
                 this.buttonMarkoprintInput.Text = "Eingang";
@@ -407,7 +407,7 @@ namespace TALDARIA
             else
             {
                 //back color
-                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(TALDARIA_ImageDll.Class1.ButtonImages.한국어_42번));
+                this.smartGroupBox1.Image = new Bitmap(icon.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.한국어_42번));
 
                 //text
                 this.buttonMarkoprintInput.Text = "입력";

@@ -2,8 +2,8 @@
 // string slots and appended text lines in one real file), written from the callers in src/, not
 // from the real library.
 //
-// Record i of a struct type T lives at byte offset i * Marshal.SizeOf(T) and holds the marshalled
-// layout of the struct. String slot i lives at i * 100 bytes (UTF-8, NUL padded). WriteString(line)
+// Record i of a struct type T lives at byte offset i * its record size and holds its fields in
+// declaration order. String slot i lives at i * 100 bytes (UTF-8, NUL padded). WriteString(line)
 // appends the line and CR LF at the end of the file. FilePathName is used exactly as given (as the
 // callers' own File.Exists/Directory calls use the same strings).
 using System;
@@ -95,7 +95,7 @@ namespace SmartX
         /// <summary>Reads record 'index' of the given struct type (throws when it is not in the file).</summary>
         public object ReadStructure(int index, Type type)
         {
-            int size = Marshal.SizeOf(type);
+            int size = RecordSize(type);
             FileStream s = RequireOpen();
             var bytes = new byte[size];
             s.Position = (long)index * size;
@@ -126,7 +126,7 @@ namespace SmartX
         public object ReadStructureBuffer(Type type, int index)
         {
             if (allBuffer == null) throw new InvalidOperationException("SmartFile: ReadStructureAllBuffer was not called.");
-            int size = Marshal.SizeOf(type);
+            int size = RecordSize(type);
             long offset = (long)index * size;
             if (index < 0 || offset + size > allBuffer.Length)
                 throw new EndOfStreamException("SmartFile: record " + index + " is not in " + FilePathName);
@@ -195,38 +195,92 @@ namespace SmartX
             s.Write(bytes, 0, bytes.Length);
         }
 
+        // Records are laid out field by field in declaration order, with no padding: strings
+        // marked ByValTStr take SizeConst bytes (Latin-1, NUL padded), bool takes 4 bytes,
+        // DateTime 8 (its ToBinary value), enums their underlying type. (Mono's marshaller
+        // does not take DateTime fields, so Marshal is not used here.)
+        private static System.Reflection.FieldInfo[] Fields(Type type)
+        {
+            var fields = type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            Array.Sort(fields, (a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
+            return fields;
+        }
+
+        private static int FieldSize(System.Reflection.FieldInfo f)
+        {
+            Type t = f.FieldType.IsEnum ? Enum.GetUnderlyingType(f.FieldType) : f.FieldType;
+            if (t == typeof(string))
+            {
+                var m = (MarshalAsAttribute)Attribute.GetCustomAttribute(f, typeof(MarshalAsAttribute));
+                if (m == null || m.SizeConst <= 0) throw new NotSupportedException("SmartFile: string field " + f.Name + " needs ByValTStr SizeConst");
+                return m.SizeConst;
+            }
+            if (t == typeof(bool)) return 4;
+            if (t == typeof(DateTime)) return 8;
+            return Marshal.SizeOf(t);
+        }
+
+        private static int RecordSize(Type type)
+        {
+            int size = 0;
+            foreach (var f in Fields(type)) size += FieldSize(f);
+            return size;
+        }
+
         private static byte[] ToBytes(object structure)
         {
-            int size = Marshal.SizeOf(structure.GetType());
-            var bytes = new byte[size];
-            IntPtr p = Marshal.AllocHGlobal(size);
-            try
+            var bytes = new byte[RecordSize(structure.GetType())];
+            int at = 0;
+            foreach (var f in Fields(structure.GetType()))
             {
-                // Zero the memory so padding and unset characters are written as 0.
-                Marshal.Copy(bytes, 0, p, size);
-                Marshal.StructureToPtr(structure, p, false);
-                Marshal.Copy(p, bytes, 0, size);
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(p);
+                int size = FieldSize(f);
+                object v = f.GetValue(structure);
+                Type t = f.FieldType.IsEnum ? Enum.GetUnderlyingType(f.FieldType) : f.FieldType;
+                byte[] b;
+                if (t == typeof(string)) b = Encoding.GetEncoding(28591).GetBytes((string)v ?? "");
+                else if (t == typeof(bool)) b = BitConverter.GetBytes((bool)v ? 1 : 0);
+                else if (t == typeof(DateTime)) b = BitConverter.GetBytes(((DateTime)v).ToBinary());
+                else if (t == typeof(double)) b = BitConverter.GetBytes((double)v);
+                else if (t == typeof(float)) b = BitConverter.GetBytes((float)v);
+                else b = BitConverter.GetBytes(Convert.ToInt64(v));
+                Array.Copy(b, 0, bytes, at, Math.Min(b.Length, t == typeof(string) ? size - 1 : size));
+                at += size;
             }
             return bytes;
         }
 
         private static object FromBytes(byte[] bytes, int offset, Type type)
         {
-            int size = Marshal.SizeOf(type);
-            IntPtr p = Marshal.AllocHGlobal(size);
-            try
+            object record = Activator.CreateInstance(type);
+            int at = offset;
+            foreach (var f in Fields(type))
             {
-                Marshal.Copy(bytes, offset, p, size);
-                return Marshal.PtrToStructure(p, type);
+                int size = FieldSize(f);
+                Type t = f.FieldType.IsEnum ? Enum.GetUnderlyingType(f.FieldType) : f.FieldType;
+                object v;
+                if (t == typeof(string))
+                {
+                    int n = 0;
+                    while (n < size - 1 && bytes[at + n] != 0) n++;
+                    v = Encoding.GetEncoding(28591).GetString(bytes, at, n);
+                }
+                else if (t == typeof(bool)) v = BitConverter.ToInt32(bytes, at) != 0;
+                else if (t == typeof(DateTime)) v = DateTime.FromBinary(BitConverter.ToInt64(bytes, at));
+                else if (t == typeof(double)) v = BitConverter.ToDouble(bytes, at);
+                else if (t == typeof(float)) v = BitConverter.ToSingle(bytes, at);
+                else
+                {
+                    var wide = new byte[8];
+                    Array.Copy(bytes, at, wide, 0, size);
+                    long raw = BitConverter.ToInt64(wide, 0);
+                    if (size < 8 && (t == typeof(int) || t == typeof(short) || t == typeof(sbyte)) && (raw & (1L << (size * 8 - 1))) != 0)
+                        raw -= 1L << (size * 8);
+                    v = Convert.ChangeType(raw, t);
+                }
+                f.SetValue(record, f.FieldType.IsEnum ? Enum.ToObject(f.FieldType, v) : v);
+                at += size;
             }
-            finally
-            {
-                Marshal.FreeHGlobal(p);
-            }
+            return record;
         }
 
         private static void ReadExactly(Stream s, byte[] buffer)

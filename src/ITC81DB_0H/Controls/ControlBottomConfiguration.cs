@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using SmartX;
 
-using ITC81DB_0H.Class;
 using ITC81DB_0H.Forms;
-using SmartX_IEC1000;
 
 namespace ITC81DB_0H.Controls
 {

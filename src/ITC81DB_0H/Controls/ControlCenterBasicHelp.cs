@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.Forms;
-using DataStore.Common;
-using DataStore.Common.Control;
 
 
 namespace ITC81DB_0H.Controls

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Text;
 using SmartX;
-using ITC81DB_0H.DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.DialogForms;
 using ITC81DB_0H_ImageDll;
 #endregion
@@ -614,7 +614,7 @@ namespace ITC81DB_0H.Controls
                 case 0:
                     break;
                 case 1:
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("IN001");//ID 5
                     strBuilder.Append("0001");//No 4
                     // U, P and O are zero-filled to 6 characters. The weight below is
@@ -625,16 +625,16 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append("P");
                     strBuilder.Append(" ");
                     strBuilder.Append(String.Format("{0, 6}", Helper.DoubleToString(123.4, ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
 
                 case 2:
-                    strBuilder.Append((char)DataStore.CharValue.STX); // STX
+                    strBuilder.Append(SerialData.STX); // STX
                     strBuilder.Append("01"); //No
                     strBuilder.Append("P"); //Judgment
                     strBuilder.Append("0");  //EM error
                     strBuilder.Append(Helper.StringToDecimalPlaces("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)); //Weight
-                    strBuilder.Append((char)DataStore.CharValue.ETX); // ETX
+                    strBuilder.Append(SerialData.ETX); // ETX
                     break;
 
                 case 3:
@@ -680,20 +680,20 @@ namespace ITC81DB_0H.Controls
                     break;
 
                 case 6:
-                    strBuilder.Append((char)DataStore.CharValue.ESC);
+                    strBuilder.Append((char)0x1B);
                     strBuilder.Append("EW----;1.00I");
-                    strBuilder.Append((char)DataStore.CharValue.CR);
-                    strBuilder.Append((char)DataStore.CharValue.ESC);
+                    strBuilder.Append(SerialData.ETXs1);
+                    strBuilder.Append((char)0x1B);
                     strBuilder.Append("P1-0-000000000;A9mm;");
                     strBuilder.Append(String.Format("{0,6}", Helper.StringToWeight("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.CR);
-                    strBuilder.Append((char)DataStore.CharValue.ESC);
+                    strBuilder.Append(SerialData.ETXs1);
+                    strBuilder.Append((char)0x1B);
                     strBuilder.Append("EX----;");
-                    strBuilder.Append((char)DataStore.CharValue.CR);
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.ETXs1);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("TZ1.00I;13");
-                    strBuilder.Append((char)DataStore.CharValue.CR);
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETXs1);
+                    strBuilder.Append(SerialData.ETX);
                     break;
 
                 case 7:
@@ -771,11 +771,11 @@ namespace ITC81DB_0H.Controls
                     break;
 
                 case 9:        //Draviria
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append((char)0x10);
                     strBuilder.Append('1');
                     strBuilder.Append(String.Format("{0,6}", Helper.StringToWeight("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 10:
                     array = new byte[14];
@@ -783,7 +783,7 @@ namespace ITC81DB_0H.Controls
 
                     // Layout of the 14-byte frame: STX and 4 fixed bytes at 0..4, 6 weight bytes
                     // at 5..10, checksum at 11, a copy at 12, ETX at 13.
-                    array[0] = (byte)CharValue.STX;
+                    array[0] = (byte)SerialData.STX;
                     array[1] = 0xFE;
                     array[2] = 0x41;
                     array[3] = 0x30;
@@ -803,7 +803,7 @@ namespace ITC81DB_0H.Controls
                     // A byte masked with 0xff is unchanged, so index 12 repeats the checksum. For
                     // example, 0x3A & 0xff = 0x3A.
                     array[12] = (byte)(array[11] & 0xff);
-                    array[13] = (byte)CharValue.ETX;
+                    array[13] = (byte)SerialData.ETX;
                     break;
                 case 11:        //Markoprint
                     array = new byte[50];
@@ -820,21 +820,21 @@ namespace ITC81DB_0H.Controls
                     // only while strBuff is ASCII. With the 15-character strBuff, a 6-character
                     // weight and a 1-character unit: STX 0, text 1..15, CR 16, weight and unit
                     // 17..23, CR 24, ETX 25. The rest of the 50 bytes stay zero.
-                    array[0] = (byte)CharValue.STX;
+                    array[0] = (byte)SerialData.STX;
                     tempEth = Encoding.UTF8.GetBytes(strBuff);
                     for (num = 0; num < tempEth.Length; num++)
                     {
                         array[num + 1] = tempEth[num];
                     }
-                    array[strBuff.Length + 1] = (byte)CharValue.CR;
+                    array[strBuff.Length + 1] = (byte)SerialData.ETXs1;
 
                     temp = Encoding.UTF8.GetBytes(String.Format("{0,6}{1}", Helper.StringToWeight("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces), ParentForm.ParentForm.SystemConfig1.Unit));
                     for (num = 0; num < temp.Length; num++)
                     {
                         array[num + strBuff.Length + 2] = temp[num];
                     }
-                    array[strBuff.Length + temp.Length + 2] = (byte)CharValue.CR;
-                    array[strBuff.Length + temp.Length + 3] = (byte)CharValue.ETX;
+                    array[strBuff.Length + temp.Length + 2] = (byte)SerialData.ETXs1;
+                    array[strBuff.Length + temp.Length + 3] = (byte)SerialData.ETX;
                     break;
 
 
@@ -887,18 +887,18 @@ namespace ITC81DB_0H.Controls
                 case 13:
                     array = new byte[9];
                     temp = new byte[4];
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append((char)'U');
                     strBuilder.Append((char)'K');
                     strBuilder.Append('\n');
                     strBuilder.Append((string)"1234");
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
 
                 case 14:
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append((string)"20001");
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
 
                 case 15:
@@ -911,7 +911,7 @@ namespace ITC81DB_0H.Controls
                     string strTime;
                     DateTime currentTime;
                     currentTime = System.DateTime.Now;
-                    strBuilder.Append(((char)DataStore.CharValue.STX));
+                    strBuilder.Append((SerialData.STX));
                     // Each field is 9 characters: a space plus yyyyMMdd, then a space plus
                     // HH:mm:ss.
                     strBuilder.Append(String.Format(" {0:yyyyMMdd}", currentTime));
@@ -931,18 +931,18 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append(Helper.StringToDecimalPlaces(ParentForm.ParentForm.CurrentProductItem.UnderRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces).PadLeft(9));
                     strBuilder.Append(Helper.StringToDecimalPlaces(ParentForm.ParentForm.CurrentProductItem.PassRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces).PadLeft(9));
 
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
 
                 case 18:
 
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append('J');
                     strBuilder.Append('0');
                     strBuilder.Append((char)',');
                     strBuilder.Append(" 123.4");
-                    strBuilder.Append((char)DataStore.CharValue.CR);
-                    strBuilder.Append((char)DataStore.CharValue.EOT);
+                    strBuilder.Append(SerialData.ETXs1);
+                    strBuilder.Append((char)0x04);
 
                     // The first frame goes to the serial port of the current bottom configuration
                     // menu, COM1, COM3 or COM4 only. With any other menu it is dropped, and only
@@ -963,17 +963,17 @@ namespace ITC81DB_0H.Controls
                     // The builder is replaced, so only this STX 'Z' EOT frame reaches the Ethernet
                     // dispatch at the end.
                     strBuilder = new StringBuilder();
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append('Z');
-                    strBuilder.Append((char)DataStore.CharValue.EOT);
+                    strBuilder.Append((char)0x04);
 
                     break;
 
                 case 19:
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("A01");
                     strBuilder.Append(" 12.34");
-                    strBuilder.Append((char)DataStore.CharValue.EOT);
+                    strBuilder.Append((char)0x04);
                     break;
 
                 case 20:
@@ -991,7 +991,7 @@ namespace ITC81DB_0H.Controls
                     break;
 
                 case 23: //STD2
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("IN001");//ID 5
                     strBuilder.Append("0001");//No 4
                     strBuilder.Append(Helper.StringZeroFillDigits6(Helper.StringToDecimalPlaces("1000", ParentForm.ParentForm.SystemConfig1.DecimalPlaces))); //U
@@ -1010,7 +1010,7 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append("P");
                     strBuilder.Append(" ");
                     strBuilder.Append(String.Format("{0, 6}", Helper.DoubleToString(123.4, ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
             }
 

@@ -791,7 +791,7 @@ namespace ITC81DB_0H.Controls
                 case 1: // STD1
                     // The sample STD1 frame is 37 characters: STX 1 + ID 5 + No 4 + three 6-digit
                     // limits + grade 1 + sign 1 + weight 6 + ETX 1.
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("IN001");
                     strBuilder.Append("0001");
                     strBuilder.Append(Helper.StringZeroFillDigits6(Helper.StringToDecimalPlaces("1000", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
@@ -802,15 +802,15 @@ namespace ITC81DB_0H.Controls
                     // {0, 6} pads to six but does not cut, so the weight text must stay within 6
                     // characters to keep the frame length.
                     strBuilder.Append(string.Format("{0, 6}", Helper.DoubleToString(123.4, ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 2: // Remote
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("01");
                     strBuilder.Append("P");
                     strBuilder.Append("0");
                     strBuilder.Append(Helper.StringToDecimalPlaces("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 3: // Printer
                     strBuilder.Append("0001");
@@ -956,11 +956,11 @@ namespace ITC81DB_0H.Controls
                     sendBuffer16[10] = Helper.ChecksumCalculator(sendBuffer16);
                     break;
                 case 9: // Draviria
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append((char)0x10);
                     strBuilder.Append('1');
                     strBuilder.Append(string.Format("{0,6}", Helper.StringToWeight("1234", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 10: // MACSA Laser
                     // MACSA frame: STX, 4 header bytes, weight at 5 to 10, checksum at 11, a copy
@@ -1057,24 +1057,24 @@ namespace ITC81DB_0H.Controls
                     sendBuffer16 = new byte[9];  // 보내는 Buffer 크기 9
                     tempBuffer4 = new byte[4];    // weight 데이터 Buffer 크기 4
 
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append('U');
                     strBuilder.Append('K');
                     strBuilder.Append((char)0x0A);
                     strBuilder.Append("1234");
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 14: // OPT1
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("20001");
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 17: // OPT3
                     // OPT3 sample: nine fields of 9 characters after STX. Date and time each get a
                     // leading space to reach 9.
                     DateTime sampleDate = DateTime.Now;
 
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append(string.Format(" {0:yyyyMMdd}", sampleDate));
                     strBuilder.Append(string.Format(" {0:HH:mm:ss}", sampleDate));
                     strBuilder.Append("    12345");
@@ -1091,10 +1091,10 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append(Helper.StringToDecimalPlaces(ParentForm.ParentForm.CurrentProductItem.OverRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces).PadLeft(9));
                     strBuilder.Append(Helper.StringToDecimalPlaces(ParentForm.ParentForm.CurrentProductItem.UnderRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces).PadLeft(9));
                     strBuilder.Append(Helper.StringToDecimalPlaces(ParentForm.ParentForm.CurrentProductItem.PassRange, ParentForm.ParentForm.SystemConfig1.DecimalPlaces).PadLeft(9));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 18: // HP-200(Black case)
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append('J');
                     strBuilder.Append('0');
                     strBuilder.Append(',');
@@ -1118,12 +1118,12 @@ namespace ITC81DB_0H.Controls
                     }
                     // A fresh builder keeps the second frame from carrying the first.
                     strBuilder = new StringBuilder();
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append('Z');
                     strBuilder.Append((char)0x04);
                     break;
                 case 19: // Smart Jet
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("A01");
                     strBuilder.Append(" 12.34");
                     strBuilder.Append((char)0x04);
@@ -1150,7 +1150,7 @@ namespace ITC81DB_0H.Controls
                 // The STD2 sample is the STD1 frame plus four 7-digit counts and one 9-digit
                 // total, 37 + 37 = 74 characters; for example, 11111 becomes 0011111.
                 case 23: // STD2
-                    strBuilder.Append((char)DataStore.CharValue.STX);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("IN001");
                     strBuilder.Append("0001");
                     strBuilder.Append(Helper.StringZeroFillDigits6(Helper.StringToDecimalPlaces("1000", ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
@@ -1164,7 +1164,7 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append("P");
                     strBuilder.Append(" ");
                     strBuilder.Append(string.Format("{0, 6}", Helper.DoubleToString(123.4, ParentForm.ParentForm.SystemConfig1.DecimalPlaces)));
-                    strBuilder.Append((char)DataStore.CharValue.ETX);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 default:
                     bSendData = false;

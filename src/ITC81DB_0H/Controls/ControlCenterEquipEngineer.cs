@@ -1,7 +1,6 @@
 namespace ITC81DB_0H.Controls
 {
-    using DataStore;
-    using Drawings;
+    using static ITC81DB_0H.DataStore;
     using ITC81DB_0H.DialogForms;
     using ITC81DB_0H.Forms;
     using ITC81DB_0H_ImageDll;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
 using ITC81DB_0H.DialogForms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 
 namespace ITC81DB_0H.Controls
 {

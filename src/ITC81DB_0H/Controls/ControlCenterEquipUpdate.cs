@@ -9,7 +9,7 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using SmartX;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.Forms;
 using ITC81DB_0H.DialogForms;
 

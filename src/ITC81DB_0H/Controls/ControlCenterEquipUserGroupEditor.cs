@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using ITC81DB_0H.Forms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using SmartX;
 
 namespace ITC81DB_0H.Controls

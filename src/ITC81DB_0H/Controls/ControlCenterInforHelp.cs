@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ITC81DB_0H.Forms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 
 namespace ITC81DB_0H.Controls
 {

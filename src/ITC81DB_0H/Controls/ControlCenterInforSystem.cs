@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using SmartX;
 using ITC81DB_0H;
 using ITC81DB_0H_ImageDll;

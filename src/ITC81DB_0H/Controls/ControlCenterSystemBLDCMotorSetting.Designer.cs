@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using DataStore;
 
 namespace ITC81DB_0H.Controls
 {

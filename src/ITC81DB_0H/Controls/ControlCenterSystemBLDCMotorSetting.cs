@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Collections.ObjectModel;
 using System.Drawing;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using SmartX;
 
 namespace ITC81DB_0H.Controls

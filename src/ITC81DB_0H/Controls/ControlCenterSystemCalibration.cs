@@ -1,4 +1,4 @@
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.Forms;
 using System;
 using System.Drawing;

@@ -2,7 +2,7 @@ namespace ITC81DB_0H.Controls {
     using System;
     using System.Windows.Forms;
     using ITC81DB_0H;
-    using ITC81DB_0H.DataStore;
+    using static ITC81DB_0H.DataStore;
     using ITC81DB_0H.DialogForms;
     using ITC81DB_0H.Forms;
     using ITC81DB_0H_ImageDll;
@@ -1056,7 +1056,7 @@ namespace ITC81DB_0H.Controls {
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
             // The file is saved before the transfer. If sending throws, the file and
             // CurrentSystemParameter3 already hold the new mode and the main board does not.
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut1Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut1Mode, stritem);
         }
 
         private void labelSorter1DelayTime_Click(object sender, EventArgs e)
@@ -1088,7 +1088,7 @@ namespace ITC81DB_0H.Controls {
                     // then main board. A time change does not call UpdateDryContactControl; only
                     // mode changes do.
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut1DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut1DelayTime, stritem);
                 }
             }
         }
@@ -1110,7 +1110,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut1RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut1RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut1RunTime, stritem);
                 }
             }
         }
@@ -1124,7 +1124,7 @@ namespace ITC81DB_0H.Controls {
             stritem = Helper.StringZeroFillDigits4(this.comboBoxSorter2Mode.SelectedIndex.ToString());
             ParentForm.ParentForm.ChildFormMainDisplay.MainDisplayMenu.UpdateDryContactControl(ParentForm.ParentForm.CurrentSystemParameter3);
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut2Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut2Mode, stritem);
         }
 
         private void labelSorter2DelayTime_Click(object sender, EventArgs e)
@@ -1146,7 +1146,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut2DelayTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut2DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut2DelayTime, stritem);
                 }
             }
         }
@@ -1168,7 +1168,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut2RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut2RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut2RunTime, stritem);
                 }
             }
         }
@@ -1180,7 +1180,7 @@ namespace ITC81DB_0H.Controls {
             stritem = Helper.StringZeroFillDigits4(this.comboBoxSorter3Mode.SelectedIndex.ToString());
             ParentForm.ParentForm.ChildFormMainDisplay.MainDisplayMenu.UpdateDryContactControl(ParentForm.ParentForm.CurrentSystemParameter3);
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut3Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut3Mode, stritem);
         }
 
         private void labelSorter3DelayTime_Click(object sender, EventArgs e)
@@ -1200,7 +1200,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut3DelayTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut3DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut3DelayTime, stritem);
                 }
             }
         }
@@ -1222,7 +1222,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut3RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut3RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut3RunTime, stritem);
                 }
             }
         }
@@ -1234,7 +1234,7 @@ namespace ITC81DB_0H.Controls {
             stritem = Helper.StringZeroFillDigits4(this.comboBoxSorter4Mode.SelectedIndex.ToString());
             ParentForm.ParentForm.ChildFormMainDisplay.MainDisplayMenu.UpdateDryContactControl(ParentForm.ParentForm.CurrentSystemParameter3);
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut4Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut4Mode, stritem);
         }
 
         private void labelSorter4DelayTime_Click(object sender, EventArgs e)
@@ -1254,7 +1254,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut4DelayTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut4DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut4DelayTime, stritem);
                 }
             }
         }
@@ -1276,7 +1276,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut4RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut4RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut4RunTime, stritem);
                 }
             }
         }
@@ -1289,7 +1289,7 @@ namespace ITC81DB_0H.Controls {
             // Unlike outputs 1 to 4, this handler does not call UpdateDryContactControl. The mode
             // goes only to memory, the file and the main board.
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut5Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut5Mode, stritem);
         }
 
         private void labelSorter5DelayTime_Click(object sender, EventArgs e)
@@ -1309,7 +1309,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut5DelayTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut5DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut5DelayTime, stritem);
                 }
             }
         }
@@ -1331,7 +1331,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut5RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut5RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut5RunTime, stritem);
                 }
             }
         }
@@ -1344,7 +1344,7 @@ namespace ITC81DB_0H.Controls {
             // As for output 5, only memory, the file and the main board are updated here; the dry
             // contact control is not refreshed.
             ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-            ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut6Mode, stritem);
+            ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut6Mode, stritem);
         }
 
         private void labelSorter6DelayTime_Click(object sender, EventArgs e)
@@ -1364,7 +1364,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut6DelayTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut6DelayTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut6DelayTime, stritem);
                 }
             }
         }
@@ -1388,7 +1388,7 @@ namespace ITC81DB_0H.Controls {
                     ParentForm.ParentForm.CurrentSystemParameter3.ExternalOut6RunTime = dialog.StringValue;
                     stritem = Helper.StringZeroFillDigits4(dialog.StringValue);
                     ParentForm.ParentForm.SaveSystemParameter3File(ParentForm.ParentForm.CurrentSystemParameter3);
-                    ParentForm.ParentForm.TransferDataStream(DataStore.CommunicationCommand.Write, DataStore.CommunicationID.MainBoard, DataStore.CommunicationAddress.ExternalOut6RunTime, stritem);
+                    ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.ExternalOut6RunTime, stritem);
                 }
             }
         }

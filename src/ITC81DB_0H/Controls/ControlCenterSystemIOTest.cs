@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H.Forms;
 using ITC81DB_0H_ImageDll;
 using SmartX;

@@ -2,9 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ITC81DB_0H.Forms;
-using ITC81DB_0H.Parameter;
 using ITC81DB_0H.DialogForms;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H_ImageDll;
 using ITC81DB_0H;
 

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using DataStore;
+using static ITC81DB_0H.DataStore;
 using SmartX;
  
 namespace ITC81DB_0H.Controls

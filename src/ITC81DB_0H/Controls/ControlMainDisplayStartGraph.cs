@@ -5,10 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Text;
 using SmartX;
-using MainBoardCommunication;
-using DataStore;
-using ConveyorControlBoard;
-using CommonFunction;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H_ImageDll;
 
 namespace ITC81DB_0H.Controls

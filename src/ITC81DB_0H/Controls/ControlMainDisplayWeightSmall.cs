@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using ITC81DB_0H.Forms;
-using ITC81DB_0H.DataStore;
+using static ITC81DB_0H.DataStore;
 using ITC81DB_0H_ImageDll;
 
 using SmartX;
-using SmartX.Continue;
-using smartX_IEC1000;
 
 namespace ITC81DB_0H.Controls
 {

@@ -343,7 +343,7 @@ namespace ITC81DB_0H.Forms
             }
             this.smartFileIO.WriteStructure_End();
         }
-        public void SaveUserGroupFile(UserGroup item)
+        public void SaveUserGroupFile(UserGroupRights item)
         {
             String FileNamePath = "";
             bool FileExists = false;

@@ -39,6 +39,7 @@ namespace ITC81DB_0H.Forms
             this.smartModbusSlave4 = new SmartX.SmartModbusSlave();
             this.smartFileCheckLog = new SmartX.SmartFile();
             this.timeOut = new System.Windows.Forms.Timer();
+            this.smartTimerUpdate = new SmartX.SmartTimer(this.components);
 
             ((System.ComponentModel.ISupportInitialize)(this.smartForm)).BeginInit();
             this.SuspendLayout();
@@ -209,6 +210,15 @@ namespace ITC81DB_0H.Forms
             // timeOut
             // 
             this.timeOut.Tick += new System.EventHandler(this.timeOut_Tick);
+            // 
+            // smartTimerUpdate
+            // 
+            this.smartTimerUpdate.EndTime = 100000000000L;
+            this.smartTimerUpdate.Interval = 5000;
+            this.smartTimerUpdate.IntervalSeries = null;
+            this.smartTimerUpdate.NowMillisecond = 0L;
+            this.smartTimerUpdate.StartTime = 0L;
+            this.smartTimerUpdate.Tick += new System.EventHandler(this.smartTimerUpdate_Tick);
 
             // 
             // FormMain
@@ -350,8 +360,9 @@ namespace ITC81DB_0H.Forms
             SystemInfo2 = new SystemInformation2();
             SystemInfo3 = new SystemInformation3();
             CurrentUser = new User();
-            CurrentUserGroup = new UserGroup();
+            CurrentUserGroup = new UserGroupRights();
             CollectionBufferWeightData = new System.Collections.ObjectModel.Collection<DataBackupOPT1>();
+            UpdateForMain = new UpdateForMainBoard();
             CollectionProductItem = new System.Collections.ObjectModel.Collection<ProductItem>();
             CollectionJudgmentItem = new System.Collections.ObjectModel.Collection<JudgmentSetItem>();
             CollectionWeightData = new System.Collections.ObjectModel.Collection<WeightData>();

@@ -32,7 +32,7 @@ namespace ITC81DB_0H.Forms
 
         /// <summary>
         /// Disposes only what was registered in components. Of the parts built in
-        /// InitializeComponent, only smartThread is given that container.
+        /// InitializeComponent, only smartThread and smartTimerUpdate are given that container.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -188,7 +188,7 @@ namespace ITC81DB_0H.Forms
         private Collection<int> CollectionGraphData;
 
         public User CurrentUser;
-        public UserGroup CurrentUserGroup;
+        public UserGroupRights CurrentUserGroup;
 
         public Barcode CurrentBarcode;
 

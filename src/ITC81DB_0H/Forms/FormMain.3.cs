@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SmartXCommon;
 
 namespace ITC81DB_0H.Forms
 {
@@ -228,7 +227,7 @@ namespace ITC81DB_0H.Forms
             if (weight.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return "";
 
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.STX);
             sb.Append(string.Format("IN{0:000}", system.EquipmentID));
             sb.Append(string.Format("{0:0000}", product.Number));
             sb.Append(Helper.StringZeroFillDigits6(Helper.StringToDecimalPlaces(product.UnderRange, SystemConfig1.DecimalPlaces)));
@@ -255,7 +254,7 @@ namespace ITC81DB_0H.Forms
             if (resultString.StartsWith("-"))
                 resultString = resultString.Substring(1, resultString.Length - 1);
             sb.Append(resultString.PadLeft(6, ' '));
-            sb.Append((char)(DataStore.CharValue.ETX));
+            sb.Append(SerialData.ETX);
 
             return sb.ToString();
         }
@@ -268,7 +267,7 @@ namespace ITC81DB_0H.Forms
             if (weight.JudgmentStatus == DataStore.JudgmentStatus.Empty)
                 return "";
 
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.STX);
             sb.Append("01");
             switch (weight.JudgmentStatus)
             {
@@ -283,7 +282,7 @@ namespace ITC81DB_0H.Forms
             }
             // The weight keeps its own sign here, with no separate sign character.
             sb.Append(Helper.StringZeroFillDigits6(Helper.DoubleToString(weight.Weight, SystemConfig1.DecimalPlaces)));
-            sb.Append((char)DataStore.CharValue.ETX);
+            sb.Append(SerialData.ETX);
 
             return sb.ToString();
         }
@@ -349,20 +348,20 @@ namespace ITC81DB_0H.Forms
             // Built for every status, Empty included. The weight uses default double formatting in
             // the current culture, not DecimalPlaces, right-aligned to 6, so 12.5 becomes "
             // 12.5".
-            sb.Append((char)DataStore.CharValue.ESC);
+            sb.Append((char)0x1B);
             sb.Append("EW----;1.00I");
-            sb.Append((char)DataStore.CharValue.CR);
-            sb.Append((char)DataStore.CharValue.ESC);
+            sb.Append(SerialData.ETXs1);
+            sb.Append((char)0x1B);
             sb.Append("P1-0-000000000;A9mm;");
             sb.Append(string.Format("{0, 6}", weight.Weight));
-            sb.Append((char)DataStore.CharValue.CR);
-            sb.Append((char)DataStore.CharValue.ESC);
+            sb.Append(SerialData.ETXs1);
+            sb.Append((char)0x1B);
             sb.Append("EX----;");
-            sb.Append((char)DataStore.CharValue.CR);
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.ETXs1);
+            sb.Append(SerialData.STX);
             sb.Append("TZ1.00I;13");
-            sb.Append((char)DataStore.CharValue.CR);
-            sb.Append((char)DataStore.CharValue.ETX);
+            sb.Append(SerialData.ETXs1);
+            sb.Append(SerialData.ETX);
 
             return sb.ToString();
         }
@@ -492,7 +491,7 @@ namespace ITC81DB_0H.Forms
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-                sb.Append((char)DataStore.CharValue.STX);
+                sb.Append(SerialData.STX);
                 sb.Append((char)0x10);  //DLE = 10
                 if (com == DataStore.SerialCOM.COM1)
                 {
@@ -519,7 +518,7 @@ namespace ITC81DB_0H.Forms
                         sb.Append(string.Format("{0,6}", weight.Weight));
                 }
 
-                sb.Append((char)DataStore.CharValue.ETX);
+                sb.Append(SerialData.ETX);
                 return sb.ToString();
             }
             else
@@ -821,7 +820,7 @@ namespace ITC81DB_0H.Forms
                 // ArgumentOutOfRangeException.
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-                sb.Append((char)DataStore.CharValue.STX);
+                sb.Append(SerialData.STX);
                 sb.Append((char)0x55);  //U
                 sb.Append((char)0x4B);  //K
                 sb.Append((char)0x0A);  //LF
@@ -832,7 +831,7 @@ namespace ITC81DB_0H.Forms
                     data = "   0";
                 sb.Append(data);
 
-                sb.Append((char)DataStore.CharValue.ETX);
+                sb.Append(SerialData.ETX);
 
                 return sb.ToString();
             }
@@ -846,9 +845,9 @@ namespace ITC81DB_0H.Forms
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.STX);
             sb.Append(sValue);
-            sb.Append((char)DataStore.CharValue.ETX);
+            sb.Append(SerialData.ETX);
 
             return sb.ToString();
         }
@@ -866,7 +865,7 @@ namespace ITC81DB_0H.Forms
             // frame is built for Empty too, as nine spaces. Lot number keeps its first nine
             // characters, and limits go in the order over, under, pass. The ':' in the time format
             // is the culture's time separator.
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.STX);
 
             //日期
             sb.Append(string.Format(" {0:yyyyMMdd}", dateTimeNow));
@@ -914,7 +913,7 @@ namespace ITC81DB_0H.Forms
             //目標值
             sb.Append(Helper.StringToDecimalPlaces(pItem.PassRange, SystemConfig1.DecimalPlaces).PadLeft(9));
 
-            sb.Append((char)DataStore.CharValue.ETX);
+            sb.Append(SerialData.ETX);
 
             return sb.ToString();
         }
@@ -933,7 +932,7 @@ namespace ITC81DB_0H.Forms
                     // used for Pass. PadLeft(6) never shortens a longer weight.
                     if (weight.JudgmentStatus != DataStore.JudgmentStatus.Pass)
                     {
-                        sb.Append((char)DataStore.CharValue.STX);
+                        sb.Append(SerialData.STX);
                         sb.Append('J');        //文字
                         sb.Append('0');        //列數
                         sb.Append(',');        //逗號
@@ -944,23 +943,23 @@ namespace ITC81DB_0H.Forms
                         sb.Append(' ');
                         sb.Append(' ');
                         sb.Append('\r');
-                        sb.Append((char)DataStore.CharValue.EOT);
+                        sb.Append((char)0x04);
                     }
                     else
                     {
-                        sb.Append((char)DataStore.CharValue.STX);
+                        sb.Append(SerialData.STX);
                         sb.Append('J');        //文字
                         sb.Append('0');        //列數
                         sb.Append(',');        //逗號
                         sb.Append(Helper.StringToDecimalPlaces(weight.WeightString.Trim(), SystemConfig1.DecimalPlaces).PadLeft(6));
                         sb.Append('\r');
-                        sb.Append((char)DataStore.CharValue.EOT);
+                        sb.Append((char)0x04);
                     }
                     return sb.ToString();
                 case 2:
-                    sb.Append((char)DataStore.CharValue.STX);
+                    sb.Append(SerialData.STX);
                     sb.Append('Z');        //文字
-                    sb.Append((char)DataStore.CharValue.EOT);
+                    sb.Append((char)0x04);
                     return sb.ToString();
                 default: return sb.ToString();
             }
@@ -973,10 +972,10 @@ namespace ITC81DB_0H.Forms
 
             // Built for every status and closed with EOT rather than ETX. The weight uses default
             // formatting right-aligned to 6.
-            sb.Append((char)DataStore.CharValue.STX);
+            sb.Append(SerialData.STX);
             sb.Append("A01");  //裝置編號
             sb.Append(string.Format("{0,6}", weight.Weight)); //重量
-            sb.Append((char)DataStore.CharValue.EOT);
+            sb.Append((char)0x04);
 
             return sb.ToString();
         }

@@ -8,7 +8,7 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Threading;
 
-using ITC81DB_0H.DataStore;
+using static ITC81DB_0H.DataStore;
 using SmartX;
 
 using Timer = System.Windows.Forms.Timer;

@@ -2,15 +2,9 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using ITC81DB_ImageDLL;
 using SmartX;
 using ITC81DB_0H.DialogForms;
-using DataStore;
-using Common;
 using System.Collections.ObjectModel;
-using IEC1000;
-using ITC81DB_0H.ChildForms;
-using Modbus;
 
 namespace ITC81DB_0H.Forms
 {
@@ -89,7 +83,7 @@ namespace ITC81DB_0H.Forms
             smartFileIO.Close();
         }
 
-        private void LoadUserGroupFile(ref UserGroup item)
+        private void LoadUserGroupFile(ref UserGroupRights item)
         {
             string PathName = "";
             bool existence = false;
@@ -588,7 +582,7 @@ namespace ITC81DB_0H.Forms
             DefaultSetting2();
             SmartSplashProgramLoad.Finish();
             smartForm.Show((int)ChildFormStore.ChildFormMainDisplay);
-            ChildFormMainDisplay.CurrentBottomMenuControlEnable(EquipmentStatus.Stop);
+            ChildFormMainDisplay.CurrentBottomMenuControlEnable(DataStore.EquipmentStatus.Stop);
             
 
         }
@@ -631,13 +625,13 @@ namespace ITC81DB_0H.Forms
                 case (int)ExternalSerial.ExternalSerialShinkoHighmetic:
 
                     //f HM Command Frame Step 02.29.2016
-                    if (ReadData.Length == 0 || ReadData[0] != (int)CharValue.ACK) //Not ACK
+                    if (ReadData.Length == 0 || ReadData[0] != 0x06) //Not ACK
                     {
                         switch (this.HMCOM1_Step)
                         {
                             case 1:
                                 //Send ENQ 1st, Data request
-                                TransferSerialCOM1(SendChar(CharValue.ENQ));
+                                TransferSerialCOM1(SendChar(DataStore.CharValue.ENQ));
                                 break;
                             case 2:
                                 //GO(pass)
@@ -798,13 +792,13 @@ namespace ITC81DB_0H.Forms
                 case (int)ExternalSerial.ExternalSerialShinkoHighmetic:
 
                     //f HM Command Frame Step 02.29.2016
-                    if(ReadData.Length == 0 || ReadData[0] != (int)CharValue.ACK)   //Not ACK
+                    if(ReadData.Length == 0 || ReadData[0] != 0x06)   //Not ACK
                     {
                         switch(this.HMCOM3_Step)
                         {
                             case 1:
                                 //Send ENQ 1st, Data request
-                                TransferSerialCOM3(SendChar(CharValue.ENQ));
+                                TransferSerialCOM3(SendChar(DataStore.CharValue.ENQ));
                                 break;
                             case 2:
                                 //GO(pass)
@@ -917,7 +911,7 @@ namespace ITC81DB_0H.Forms
             /*** Barcoce ***/
             if(SystemConfig1.IsBarcodeEnable)
             {
-                if (CurrentSystemStatus.Equipment == EquipmentStatus.Start)
+                if (CurrentSystemStatus.Equipment == DataStore.EquipmentStatus.Start)
                 {
                     CurrentBarcode.SetData(CurrentReadData1);
                     ChildFormMainDisplay.UpdateBarcodeDisplay(CurrentBarcode);
@@ -925,7 +919,7 @@ namespace ITC81DB_0H.Forms
                         BarcodeProductChange(CurrentBarcode);
 
                 }
-                else if (CurrentSystemStatus.CurrentDisplay == DisplayStore.ConfiSerial && ReadData.Length > 0)
+                else if (CurrentSystemStatus.CurrentDisplay == DataStore.DisplayStore.ConfiSerial && ReadData.Length > 0)
                 {
                     switch (ReadData[0])
                     {

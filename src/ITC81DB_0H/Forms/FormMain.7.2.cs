@@ -63,7 +63,7 @@ namespace ITC81DB_0H.Forms
                 this.smartSerialPort3.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.NONESTX_ONLYETX;
                 this.smartSerialPort3.ETXCodes = new byte[] { (byte)0x0D, (byte)0x0A }; // <CR><LF>
             }
-            else if (type == DataStore.SeparateType.STXNZTXCODE)
+            else if (type == DataStore.SeparateType.STXANDETX)
             {
                 this.smartSerialPort3.FrameSeparationType = SmartSerialPort.FRAMESEPARATIONTYPES.STXETX;
                 this.smartSerialPort3.STXCode = (byte)0x02;

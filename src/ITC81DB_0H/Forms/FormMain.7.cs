@@ -7,15 +7,9 @@ using System.Windows.Forms;
 
 // User interfaces
 using ITC81DB_0H.DialogForms;
-using ITC81DB_0H.UserControls;
-using ITC81DB_0H.Forms.RuntimeConfiguration;
-using ITC81DB_0H.Forms.SystemConfiguration;
-using ITC81DB_0H.Forms.PLCConfiguration;
-using ITC81DB_0H.Tools;
 
 // SmartX Module interface
 using SmartX;
-using DataStore = ITC81DB_0H.Tools.DataStore;
 
 namespace ITC81DB_0H.Forms
 {
@@ -44,8 +38,8 @@ namespace ITC81DB_0H.Forms
                 bRet = smartSerialPort4.ReadQueue(out chValue);
 
                 //Get Report String
-                if ((SystemConfig1.SerialCOM4Mode != (int)DataStore.SerialCommunicationModeStep.Step4)
-                    && (SystemConfig1.SerialCOM4Mode != (int)DataStore.SerialCommunicationModeStep.Step5))
+                if ((SystemConfig1.SerialCOM4Mode != (int)ExternalSerial.ExternalSerialMalsa8520)
+                    && (SystemConfig1.SerialCOM4Mode != (int)ExternalSerial.ExternalSerialShinkoHighmetic))
                     strReceivedData = Encoding.Default.GetString(chValue, 0, chValue.Length);
 
                 //Record Report String
@@ -69,11 +63,11 @@ namespace ITC81DB_0H.Forms
 
             switch (SystemConfig1.SerialCOM4Mode)
             {
-                case (int)DataStore.SerialCommunicationModeStep.Step5:
+                case (int)ExternalSerial.ExternalSerialShinkoHighmetic:
                     // Anything but ACK resends the frame for the current step, and that includes
                     // an empty frame. Step 1 resends ENQ, steps 2 and 3 resend the room change,
                     // and step 4 resends the weight data. The shown code sets no retry limit.
-                    if (chValue == null || chValue.Length == 0 || chValue[0] != DataStore.AsciiValue.Ack)
+                    if (chValue == null || chValue.Length == 0 || chValue[0] != 0x06)
                     {
                         switch (HMCOM4_Step)
                         {
@@ -121,7 +115,7 @@ namespace ITC81DB_0H.Forms
                         }
                     }
                     break;
-                case (int)DataStore.SerialCommunicationModeStep.Step10://Platform
+                case (int)ExternalSerial.ESTA://Platform
                     // Length > 6 guarantees that indexes 3 and 6 exist before they are read.
                     if (strReceivedData.Length > 6 && strReceivedData[0] == 0x02)
                     {
@@ -148,7 +142,7 @@ namespace ITC81DB_0H.Forms
                         }
                     }
                     break;
-                case (int)DataStore.SerialCommunicationModeStep.Step15://OPT2
+                case (int)ExternalSerial.OPT2://OPT2
                     int id = 0;
                     // A valid OPT2 frame is exactly 7 characters, with 0x02 first and 0x03 at
                     // index 6. Characters 4-5 hold the product number, e.g. "12" selects product
@@ -282,10 +276,10 @@ namespace ITC81DB_0H.Forms
             // fields.
             switch (SystemConfig2.EthernetCommMode)
             {
-                case (int)DataStore.EthernetCommunicationModeStep.Step5:
+                case (int)ExternalSerial.ExternalSerialShinkoHighmetic:
                     // The length is checked first so that an empty read does not index past the
                     // array; empty counts as no ACK.
-                    if (arrbyRead.Length == 0 || arrbyRead[0] != DataStore.AsciiValue.Ack)
+                    if (arrbyRead.Length == 0 || arrbyRead[0] != 0x06)
                     {
                         switch (HMEthernet_Step)
                         {
@@ -330,7 +324,7 @@ namespace ITC81DB_0H.Forms
                         }
                     }
                     break;
-                case (int)DataStore.EthernetCommunicationModeStep.Step10://Platform
+                case (int)ExternalSerial.ESTA://Platform
                     if (arrbyRead.Length > 6 && arrbyRead[0] == 0x02)
                     {
                         if (arrbyRead[3] == 21)
@@ -352,7 +346,7 @@ namespace ITC81DB_0H.Forms
                         }
                     }
                     break;
-                case (int)DataStore.EthernetCommunicationModeStep.Step15://OPT2
+                case (int)ExternalSerial.OPT2://OPT2
                     int id = 0;
                     if (arrbyRead.Length > 0 && arrbyRead[0] == 0x02)
                     {
@@ -395,7 +389,7 @@ namespace ITC81DB_0H.Forms
                 // byte count 48 follow, so the frame is 9 + 48 = 57 bytes. The request is not
                 // checked beyond its first two bytes, and the reply goes to every connected
                 // client, not only the sender.
-                case (int)DataStore.EthernetCommunicationModeStep.Step16://M22 Ethernet
+                case (int)ExternalSerial.Modbus://M22 Ethernet
                     byte[] arrbyTempData;
                     // At least two bytes are needed so the transaction id can be echoed.
                     if (smartTCPMultiServer.ClientInfoList != null && arrbyRead.Length >= 2)

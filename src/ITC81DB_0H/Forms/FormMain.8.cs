@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
-using ZedGraph;
 using SmartX;
 
 namespace ITC81DB_0H.Forms

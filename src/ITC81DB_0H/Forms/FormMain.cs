@@ -3,8 +3,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using SmartX;
-using SmartXCommon;
-using SmartX_IEC1000;
 using static SmartX.SmartTCPMultiServer;
 
 namespace ITC81DB_0H.Forms

@@ -1,4 +1,4 @@
-namespace TALDARIA.Controls
+namespace ITC81DB_0H.Controls
 {
     partial class ControlCenterEquipInitialize
     {

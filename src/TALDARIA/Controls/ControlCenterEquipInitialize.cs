@@ -1,14 +1,14 @@
-using TALDARIA.DialogForms;
-using TALDARIA.Forms;
+using ITC81DB_0H.DialogForms;
+using ITC81DB_0H.Forms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using SmartX;
-using TALDARIA_ImageDll;
+using ITC81DB_0H_ImageDll;
 
-namespace TALDARIA.Controls
+namespace ITC81DB_0H.Controls
 {
     public partial class ControlCenterEquipInitialize : UserControl
     {
@@ -528,7 +528,7 @@ namespace TALDARIA.Controls
             if (FlagTimeout == 10)
             {
                 timer.Enabled = false;
-                TALDARIA.DialogForms.DialogFormMessage dialogCommand = new DialogForms.DialogFormMessage(22, ParentForm.ParentForm.SystemConfig1.Language);
+                ITC81DB_0H.DialogForms.DialogFormMessage dialogCommand = new DialogForms.DialogFormMessage(22, ParentForm.ParentForm.SystemConfig1.Language);
                 dialogCommand.ShowDialog();
             }
             progressBarInitialize.Value += 2;

@@ -1,4 +1,4 @@
-namespace TALDARIA.DialogForms
+namespace ITC81DB_0H.DialogForms
 {
     partial class DialogFormMessage
     {

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using TALDARIA.Forms;
+using ITC81DB_0H.Forms;
 
-namespace TALDARIA.DialogForms
+namespace ITC81DB_0H.DialogForms
 {
     public partial class DialogFormMessage : Form
     {

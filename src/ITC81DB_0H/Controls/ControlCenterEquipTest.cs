@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+using ITC81DB_0H.Forms;
+
+namespace ITC81DB_0H.Controls
+{
+    /// <summary>
+    /// Equipment › Equipment test. No caller gives this screen a job: it shows its title only.
+    /// </summary>
+    public partial class ControlCenterEquipTest : UserControl
+    {
+        private FormMenu m_ParentForm;
+
+        public ControlCenterEquipTest(FormMenu parent)
+        {
+            InitializeComponent();
+
+            // ParentForm must be set before InitializeDesign, which reads the language through
+            // ParentForm.ParentForm.
+            ParentForm = parent;
+
+            InitializeDesign();
+        }
+
+        public new FormMenu ParentForm
+        {
+            get { return m_ParentForm; }
+            private set { m_ParentForm = value; }
+        }
+
+        /// <summary>
+        /// Sets the title for the current language (called again after a language change).
+        /// </summary>
+        public void InitializeDesign()
+        {
+            switch (ParentForm.ParentForm.SystemConfig1.Language)
+            {
+                case DataStore.LanguageID.Korean: labelTitle.Text = "장비 테스트"; break;
+                case DataStore.LanguageID.German: labelTitle.Text = "Gerätetest"; break;
+                case DataStore.LanguageID.Chinese: labelTitle.Text = "设备测试"; break;
+                case DataStore.LanguageID.Russian: labelTitle.Text = "Тест оборудования"; break;
+                default: labelTitle.Text = "Equipment Test"; break;
+            }
+        }
+
+        /// <summary>
+        /// Marks this screen as the current display, switches to menu mode and redraws the title
+        /// path, like the other menu screens.
+        /// </summary>
+        public void DisplayRefresh(SystemStatus status)
+        {
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.EquipTest;
+            ParentForm.ParentForm.SetDisplayMode(DataStore.DisplayMode.Menu);
+            ParentForm.DisplayTitleRoot(ParentForm.ParentForm.CurrentSystemStatus);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Windows.Forms;
+using ITC81DB_0H.Forms;
+
+namespace ITC81DB_0H.Controls
+{
+    /// <summary>
+    /// Information › A/S. No caller gives this screen a job: it shows its title only.
+    /// </summary>
+    public partial class ControlCenterInforAS : UserControl
+    {
+        private FormMenu m_ParentForm;
+
+        public ControlCenterInforAS(FormMenu parent)
+        {
+            InitializeComponent();
+
+            // ParentForm must be set before InitializeDesign, which reads the language through
+            // ParentForm.ParentForm.
+            ParentForm = parent;
+
+            InitializeDesign();
+        }
+
+        public new FormMenu ParentForm
+        {
+            get { return m_ParentForm; }
+            private set { m_ParentForm = value; }
+        }
+
+        /// <summary>
+        /// Sets the title for the current language (called again after a language change).
+        /// </summary>
+        public void InitializeDesign()
+        {
+            switch (ParentForm.ParentForm.SystemConfig1.Language)
+            {
+                case DataStore.LanguageID.Korean: labelTitle.Text = "A/S"; break;
+                case DataStore.LanguageID.German: labelTitle.Text = "Service"; break;
+                case DataStore.LanguageID.Chinese: labelTitle.Text = "售后服务"; break;
+                case DataStore.LanguageID.Russian: labelTitle.Text = "Сервис"; break;
+                default: labelTitle.Text = "A/S"; break;
+            }
+        }
+
+        /// <summary>
+        /// Marks this screen as the current display, switches to menu mode and redraws the title
+        /// path, like the other menu screens.
+        /// </summary>
+        public void DisplayRefresh(SystemStatus status)
+        {
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.InforAS;
+            ParentForm.ParentForm.SetDisplayMode(DataStore.DisplayMode.Menu);
+            ParentForm.DisplayTitleRoot(ParentForm.ParentForm.CurrentSystemStatus);
+        }
+
+        /// <summary>
+        /// Called after a language change (ControlCenterEquipFunctionSetting). The screen holds
+        /// no state besides its title, so there is nothing else to reset.
+        /// </summary>
+        public void DefaultSetting()
+        {
+            InitializeDesign();
+        }
+    }
+}

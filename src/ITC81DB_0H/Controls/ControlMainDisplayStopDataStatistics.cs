@@ -1,0 +1,45 @@
+using System.Windows.Forms;
+using ITC81DB_0H.Forms;
+
+namespace ITC81DB_0H.Controls
+{
+    /// <summary>
+    /// The data statistics screen of the main display (DataStore.MainDisplayStore.DisplayStopDataStat). No caller gives this screen a job: it shows its title only.
+    /// </summary>
+    public partial class ControlMainDisplayStopDataStatistics : UserControl
+    {
+        private FormMainDisplay m_ParentForm;
+
+        public ControlMainDisplayStopDataStatistics(FormMainDisplay parent)
+        {
+            InitializeComponent();
+
+            // ParentForm must be set before InitializeDesign, which reads the language through
+            // ParentForm.ParentForm.
+            ParentForm = parent;
+
+            InitializeDesign();
+        }
+
+        public new FormMainDisplay ParentForm
+        {
+            get { return m_ParentForm; }
+            private set { m_ParentForm = value; }
+        }
+
+        /// <summary>
+        /// Sets the title for the current language (called again after a language change).
+        /// </summary>
+        public void InitializeDesign()
+        {
+            switch (ParentForm.ParentForm.SystemConfig1.Language)
+            {
+                case DataStore.LanguageID.Korean: labelTitle.Text = "데이터 통계"; break;
+                case DataStore.LanguageID.German: labelTitle.Text = "Datenstatistik"; break;
+                case DataStore.LanguageID.Chinese: labelTitle.Text = "数据统计"; break;
+                case DataStore.LanguageID.Russian: labelTitle.Text = "Статистика"; break;
+                default: labelTitle.Text = "Data Statistics"; break;
+            }
+        }
+    }
+}
