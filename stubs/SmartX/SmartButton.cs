@@ -168,7 +168,8 @@ namespace SmartX
             Image img = !Enabled && disableImage != null ? disableImage
                       : down && downImage != null ? downImage
                       : upImage;
-            if (img != null)
+            // A 1x1 image is the image stand-in's blank placeholder: draw a plain face instead.
+            if (img != null && img.Width > 1)
             {
                 g.DrawImage(img, r);
             }
@@ -183,7 +184,11 @@ namespace SmartX
             Color tc = down && !textDownColor.IsEmpty ? textDownColor : (textColor.IsEmpty ? ForeColor : textColor);
             if (!Enabled && disableImage == null) tc = SystemColors.GrayText;
             Rectangle tr = new Rectangle(r.X + textLocation.X, r.Y + textLocation.Y, r.Width, r.Height);
-            Align.DrawText(g, Text, Font, tc, tr, (int)hAlign, (int)vAlign, true);
+            // Buttons whose caption is only in their (missing) image show their name instead.
+            string text = Text;
+            if (string.IsNullOrEmpty(text) && (img == null || img.Width <= 1))
+                text = Name.StartsWith("button") ? Name.Substring(6) : Name;
+            Align.DrawText(g, text, Font, tc, tr, (int)hAlign, (int)vAlign, true);
         }
     }
 }
