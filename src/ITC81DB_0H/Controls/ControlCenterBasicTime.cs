@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// Basic › Time. No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlCenterBasicTime : UserControl
+    public class ControlCenterBasicTime : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlCenterBasicTime(FormMenu parent)
+            : base(470)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "시간"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Zeit"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "时间"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Время"; break;
-                default: labelTitle.Text = "Time"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "시간", "Time", "Zeit", "时间", "Время");
         }
 
         /// <summary>

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// Configuration › Option. No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlCenterConfiOption : UserControl
+    public class ControlCenterConfiOption : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlCenterConfiOption(FormMenu parent)
+            : base(470)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "옵션"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Option"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "选项"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Опция"; break;
-                default: labelTitle.Text = "Option"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "옵션", "Option", "Option", "选项", "Опция");
         }
 
         /// <summary>

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// Configuration › Option board. No caller gives this screen a job: it shows its title only (ControlCenterEquipEngineer calls InitializeDesign after the option board changes).
     /// </summary>
-    public partial class ControlCenterConfiOptionBoard : UserControl
+    public class ControlCenterConfiOptionBoard : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlCenterConfiOptionBoard(FormMenu parent)
+            : base(470)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "옵션보드"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Optionsplatine"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "选项板"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Плата опций"; break;
-                default: labelTitle.Text = "Option Board"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "옵션보드", "Option Board", "Optionsplatine", "选项板", "Плата опций");
         }
 
         /// <summary>

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// Equipment › Equipment test. No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlCenterEquipTest : UserControl
+    public class ControlCenterEquipTest : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlCenterEquipTest(FormMenu parent)
+            : base(470)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "장비 테스트"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Gerätetest"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "设备测试"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Тест оборудования"; break;
-                default: labelTitle.Text = "Equipment Test"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "장비 테스트", "Equipment Test", "Gerätetest", "设备测试", "Тест оборудования");
         }
 
         /// <summary>

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// Information › A/S. No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlCenterInforAS : UserControl
+    public class ControlCenterInforAS : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlCenterInforAS(FormMenu parent)
+            : base(470)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "A/S"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Service"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "售后服务"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Сервис"; break;
-                default: labelTitle.Text = "A/S"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "A/S", "A/S", "Service", "售后服务", "Сервис");
         }
 
         /// <summary>

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// The user-defined add-on panel of the serial screen (ControlCenterConfiSerial places it at (0, 217) and shows or hides it). No caller gives it a job: it shows its title only.
     /// </summary>
-    public partial class ControlConfiSerialUserDefine : UserControl
+    public class ControlConfiSerialUserDefine : ControlTitleScreen
     {
         private FormMenu m_ParentForm;
 
         public ControlConfiSerialUserDefine(FormMenu parent)
+            : base(253)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "사용자 정의"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Benutzerdefiniert"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "用户定义"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Пользовательский"; break;
-                default: labelTitle.Text = "User Defined"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "사용자 정의", "User Defined", "Benutzerdefiniert", "用户定义", "Пользовательский");
         }
     }
 }

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// The list run screen of the main display (DataStore.MainDisplayStore.DisplayStartList). No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlMainDisplayStartList : UserControl
+    public class ControlMainDisplayStartList : ControlTitleScreen
     {
         private FormMainDisplay m_ParentForm;
 
         public ControlMainDisplayStartList(FormMainDisplay parent)
+            : base(220)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "목록"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Liste"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "列表"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Список"; break;
-                default: labelTitle.Text = "List"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "목록", "List", "Liste", "列表", "Список");
         }
     }
 }

@@ -6,14 +6,13 @@ namespace ITC81DB_0H.Controls
     /// <summary>
     /// The data statistics screen of the main display (DataStore.MainDisplayStore.DisplayStopDataStat). No caller gives this screen a job: it shows its title only.
     /// </summary>
-    public partial class ControlMainDisplayStopDataStatistics : UserControl
+    public class ControlMainDisplayStopDataStatistics : ControlTitleScreen
     {
         private FormMainDisplay m_ParentForm;
 
         public ControlMainDisplayStopDataStatistics(FormMainDisplay parent)
+            : base(220)
         {
-            InitializeComponent();
-
             // ParentForm must be set before InitializeDesign, which reads the language through
             // ParentForm.ParentForm.
             ParentForm = parent;
@@ -32,14 +31,7 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            switch (ParentForm.ParentForm.SystemConfig1.Language)
-            {
-                case DataStore.LanguageID.Korean: labelTitle.Text = "데이터 통계"; break;
-                case DataStore.LanguageID.German: labelTitle.Text = "Datenstatistik"; break;
-                case DataStore.LanguageID.Chinese: labelTitle.Text = "数据统计"; break;
-                case DataStore.LanguageID.Russian: labelTitle.Text = "Статистика"; break;
-                default: labelTitle.Text = "Data Statistics"; break;
-            }
+            ShowTitle(ParentForm.ParentForm.SystemConfig1.Language, "데이터 통계", "Data Statistics", "Datenstatistik", "数据统计", "Статистика");
         }
     }
 }
