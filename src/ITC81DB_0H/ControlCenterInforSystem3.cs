@@ -449,9 +449,10 @@ namespace ITC81DB_0H
                 label996Tare.ForeColor = Color.Red;
             }
 
-            // Convert.ToBoolean treats any non-zero board value as true and only zero as false. A
-            // board value of 2 therefore matches a display flag of true.
-            if ((ParentForm.ParentForm.SystemConfig2.IsGroup1UsingRandomMode != Convert.ToBoolean(item.Random1Using)))
+            // The board sends the flag as text ("0000", "0001"), so it is parsed to a number first;
+            // Convert.ToBoolean then treats any non-zero board value as true and only zero as
+            // false. A board value of 2 therefore matches a display flag of true.
+            if ((ParentForm.ParentForm.SystemConfig2.IsGroup1UsingRandomMode != Convert.ToBoolean(int.Parse(item.Random1Using))))
             {
                 label996Using.ForeColor = Color.Red;
             }
@@ -471,7 +472,7 @@ namespace ITC81DB_0H
                 label997Tare.ForeColor = Color.Red;
             }
 
-            if ((ParentForm.ParentForm.SystemConfig2.IsGroup2UsingRandomMode != Convert.ToBoolean(item.Random2Using)))
+            if ((ParentForm.ParentForm.SystemConfig2.IsGroup2UsingRandomMode != Convert.ToBoolean(int.Parse(item.Random2Using))))
             {
                 label997Using.ForeColor = Color.Red;
             }
@@ -491,7 +492,7 @@ namespace ITC81DB_0H
                 label998Tare.ForeColor = Color.Red;
             }
 
-            if ((ParentForm.ParentForm.SystemConfig2.IsGroup3UsingRandomMode != Convert.ToBoolean(item.Random3Using)))
+            if ((ParentForm.ParentForm.SystemConfig2.IsGroup3UsingRandomMode != Convert.ToBoolean(int.Parse(item.Random3Using))))
             {
                 label998Using.ForeColor = Color.Red;
             }
@@ -511,7 +512,7 @@ namespace ITC81DB_0H
                 label999Tare.ForeColor = Color.Red;
             }
 
-            if ((ParentForm.ParentForm.SystemConfig2.IsGroup4UsingRandomMode != Convert.ToBoolean(item.Random4Using)))
+            if ((ParentForm.ParentForm.SystemConfig2.IsGroup4UsingRandomMode != Convert.ToBoolean(int.Parse(item.Random4Using))))
             {
                 label999Using.ForeColor = Color.Red;
             }
@@ -531,7 +532,7 @@ namespace ITC81DB_0H
                 label1000Tare.ForeColor = Color.Red;
             }
 
-            if ((ParentForm.ParentForm.SystemConfig2.IsGroup5UsingRandomMode != Convert.ToBoolean(item.Random5Using)))
+            if ((ParentForm.ParentForm.SystemConfig2.IsGroup5UsingRandomMode != Convert.ToBoolean(int.Parse(item.Random5Using))))
             {
                 label1000Using.ForeColor = Color.Red;
             }

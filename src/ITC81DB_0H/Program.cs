@@ -43,10 +43,10 @@ namespace ITC81DB_0H
 
                 // The name follows yyyyMMdd_HHmmss, so reports sort by time and two crashes in the
                 // same second share one file.
-                strLogFile = string.Format("SD Card\\DataBackup\\{0:yyyyMMdd_HHmmss}.txt", now);
+                strLogFile = string.Format("SD Card/DataBackup/{0:yyyyMMdd_HHmmss}.txt", now);
                 str = e.ToString();
 
-                dirInfo = new DirectoryInfo("SD Card\\DataBackup\\");
+                dirInfo = new DirectoryInfo("SD Card/DataBackup/");
                 isExistsDirectory = dirInfo.Exists;
                 // The folder is created on first use so the writer below can open a file inside
                 // it.

@@ -5,7 +5,8 @@ Written from the program's side of the protocol only: the frames the program bui
 TransferData / TransferDataStream (src/TALDARIA/Forms/FormMain.3.cs) and the frames its
 ReceiveData / ReceiveCommandC/P/S handlers parse. It judges nothing; it answers reads with
 values it keeps, keeps what the program writes, acks writes, and sends the weight frames it
-is given on standard input (or in a file).
+is given on standard input (or in a file), counting each under its given judgment in the
+counters the program reads back at 5302 when it boots.
 
 Wire: STX <body> ETX, body = text + 2 uppercase hex chars (low byte of the byte sum).
   program -> board   C/S: cmd(5) id(1) cs            e.g. "Cbs000" "Sr1" dataID count "0"
@@ -86,6 +87,10 @@ INFO = {
     "5302": [("5302", 0, 32)],                                                             # 32
     "2001": [("9007", 141, 4)],
 }
+
+# Offset in block 5302 (product, ExNG, over, pass, under) of the counter each judgment adds to,
+# as WeightData.JudgmentStatus counts: 01 under, 02 pass, 03 over, 04-08 ExNG.
+COUNTERS = {"01": 25, "02": 18, "03": 11, "04": 4, "05": 4, "06": 4, "07": 4, "08": 4}
 
 
 class Board:
@@ -170,7 +175,7 @@ class Board:
                 self.send_p("PR0" + t[3:6], addr, self.read(addr))
         elif cmd == "Pw0":
             self.write(addr, data)
-            ack = data[:4] + "1" if addr == "1651" else "1"   # firmware chunk: index + state
+            ack = data[:4] + "0001" if addr == "1651" else "1"   # firmware chunk: index + state
             self.send_p("PW0" + t[3:6], addr, ack)
             if addr == "1651" and len(data) < 104:              # last (short) chunk
                 self.send("CBU00" + t[5])
@@ -201,6 +206,9 @@ class Board:
             self.data_id = (self.data_id + 1) % 10
             self.pending[d] = "0"
             self.send_s("SR0" + d + "0", "A", data)
+            if a[0] in COUNTERS:
+                off = COUNTERS[a[0]]
+                self.set_field("5302", off, 7, "%07d" % (int(self.field("5302", off, 7)) + 1))
         elif op == "status" and 2 <= len(a) <= 4:
             data = two(a[0]) + alarm(a[2] if len(a) > 2 else "000") + five(a[1]) + five(a[3] if len(a) > 3 else "0")
             self.send_s("SN000", "A", data)
@@ -286,7 +294,7 @@ def main():
     p.add_argument("--device", help="use this existing serial device instead of a pty")
     p.add_argument("--script", help="file of input lines, run before standard input")
     p.add_argument("--exit-on-eof", action="store_true", help="exit when standard input ends")
-    p.add_argument("--version", default="1.00", help="board version answered at 1501 (4 chars)")
+    p.add_argument("--version", default="1000", help="board version answered at 1501 (4 digits, shown as 10.0.0)")
     p.add_argument("--product", type=int, default=1, help="product number until one is written")
     args = p.parse_args()
 

@@ -241,7 +241,8 @@ namespace ITC81DB_0H.Controls
         private void TreatmentRemoveOldFile()
         {
             bool IsCheckFlag = false;
-            OldFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            // The program's own folder: CodeBase is a file:// URI off Windows CE, Location a path.
+            OldFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar;
             if (OldFilePath.StartsWith("\\F")) RemoveFolderPath = "Flash Disk\\RemoveFile\\";
             else RemoveFolderPath = "SD Card\\RemoveFile\\";
 

@@ -308,22 +308,24 @@ namespace ITC81DB_0H.Forms
             ColorLogOn = Color.Lime;
             #endregion
 
+            // The folders are separated with '/', which Windows takes as well: under Mono a '\' is
+            // part of a file name, so the files did not land in the folders the screens list.
             //FlashDisk
-            PathFlashDiskFolder = @"Flash Disk\";
+            PathFlashDiskFolder = @"Flash Disk/";
             //SDCard
-            PathLaunchFolder = @"SD Card\";
+            PathLaunchFolder = @"SD Card/";
             //FlashDisk
-            PathFlashDiskSystemFile1Folder = PathFlashDiskFolder + @"SystemFile1\"; //RemoteMonitoring
-            PathFlashDiskSystemFile2Folder = PathFlashDiskFolder + @"SystemFile2\"; //RemoteData
+            PathFlashDiskSystemFile1Folder = PathFlashDiskFolder + @"SystemFile1/"; //RemoteMonitoring
+            PathFlashDiskSystemFile2Folder = PathFlashDiskFolder + @"SystemFile2/"; //RemoteData
             //SDCard
-            PathSDCardSystemFileFolder = PathLaunchFolder + @"SystemFile\"; //RemoteMonitoring / RemoteData
+            PathSDCardSystemFileFolder = PathLaunchFolder + @"SystemFile/"; //RemoteMonitoring / RemoteData
             //SDCard
-            PathSDCardSystemFile1Folder = PathLaunchFolder + @"SystemFile1\"; //RemoteMonitoring
-            PathSDCardSystemFile2Folder = PathLaunchFolder + @"SystemFile2\"; //RemoteData
+            PathSDCardSystemFile1Folder = PathLaunchFolder + @"SystemFile1/"; //RemoteMonitoring
+            PathSDCardSystemFile2Folder = PathLaunchFolder + @"SystemFile2/"; //RemoteData
             //SDCard
-            PathDataBackupFolder = PathLaunchFolder + @"DataBackup\"; //Common DataBackup
-            PathSDCardSystemFileBackupFolder = PathLaunchFolder + @"SystemFileBackup\"; //Common Backup
-            PathSDCardRemoveFileFolder = PathLaunchFolder + @"RemoveFile\"; //Common RemoveFile
+            PathDataBackupFolder = PathLaunchFolder + @"DataBackup/"; //Common DataBackup
+            PathSDCardSystemFileBackupFolder = PathLaunchFolder + @"SystemFileBackup/"; //Common Backup
+            PathSDCardRemoveFileFolder = PathLaunchFolder + @"RemoveFile/"; //Common RemoveFile
 
             //Collection
             CollectionIOTest_InputData = new System.Collections.ObjectModel.Collection<string>();

@@ -357,7 +357,7 @@ namespace ITC81DB_0H.Forms
         /// <summary>
         /// Handles write acknowledgements. A reply of exactly "0" is NAK; any other text, including
         /// an empty string, counts as ACK. Each ACK starts the next transfer in a chain, so a NAK
-        /// stops the chain at that step.
+        /// stops the chain at that step. Address 1651 (main board update) reads its own state field.
         /// </summary>
         private int ReceiveCommandPW0(string lane, string address, string receiveData)
         {
@@ -377,6 +377,48 @@ namespace ITC81DB_0H.Forms
 
                 switch (address)
                 {
+                    case "1651":    //Main board update chunk
+                        {
+                            // A 4-digit chunk number, then a 4-character state ("0001" is ACK). An
+                            // unreadable number becomes 0; a reply shorter than 8 characters throws
+                            // before the retry timer is stopped.
+                            int index = 0;
+                            try
+                            {
+                                index = int.Parse(receiveData.Substring(0, 4));
+                            }
+                            catch
+                            {
+                                index = 0;
+                            }
+                            response = (receiveData.Substring(4, 4) == "0001") ? DataStore.ResponseData.ACK : DataStore.ResponseData.NAK;
+
+                            smartTimerUpdate.Stop();
+                            if (UpdateForMain.Index != index)
+                            {
+                                // A reply for another chunk than the one in flight ends the update.
+                                ChildFormMenu.CenterEquipUpdate.UpdateMainBoardFail(SystemConfig1.Language);
+                            }
+                            else if (response == DataStore.ResponseData.NAK)
+                            {
+                                RetryUpdateForMain(UpdateForMain);
+                            }
+                            else if (UpdateForMain.IsLastData == false)
+                            {
+                                // The acknowledged 100 bytes are dropped and the next chunk is sent.
+                                byte[] rest = new byte[UpdateForMain.ByteData.Length - 100];
+                                System.Array.Copy(UpdateForMain.ByteData, 100, rest, 0, rest.Length);
+                                UpdateForMain.ByteData = rest;
+                                UpdateForMain.Index++;
+                                SendUpdateForMain(UpdateForMain.ByteData);
+                            }
+                            else
+                            {
+                                // The last chunk is acknowledged; the board reports the end with CBU.
+                                ChildFormMenu.CenterEquipUpdate.SetProgressBarValue(5);
+                            }
+                            break;
+                        }
                     case "4004":
                         {
                             if (response == DataStore.ResponseData.ACK)

@@ -1,0 +1,330 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using ITC81DB_0H.DialogForms;
+using ITC81DB_0H.Forms;
+using Xunit;
+
+namespace ITC81DB_0H.Tests
+{
+    /// <summary>
+    /// The Information, Equipment and data backup screens that work with the main board (issue 7):
+    /// each test opens the screen from the menu with the board stand-in on COM2, drives the
+    /// screen's own handlers and checks the screen, the files and what the board received.
+    /// </summary>
+    public class ScreenTestsB
+    {
+        [Fact]
+        public void SystemInformationShowsTheBoardVersionAndEditsTheSerialNumberBehindThePassword()
+        {
+            WithBoard((host, board) =>
+            {
+                var info = host.Ui(() => { Menu(host).DisplayBottomInformation(DataStore.MenuBottomInformation.SystemInformation); return Menu(host).CenterInforSystem; });
+                board.WaitGot("Pr000000001501");
+                host.WaitFor(() => info.labelControlVer.Text == "12.3.4");
+
+                var seen = Answer(host, "0000", "3333");
+                host.Ui(() => Click(info, "labelSerialNo_Click"));
+                Assert.Equal(new[] { "DialogFormPasswordKeyPad:0000", "DialogFormPasswordKeyPad:3333" }, seen);
+                host.Ui(() =>
+                {
+                    var box = Field<TextBox>(info, "textBoxSerialNo");
+                    Assert.True(box.Visible);
+                    box.Text = "21A0007 ";
+                    Click(info, "textBoxSerialNo_KeyPress", new KeyPressEventArgs('\r'));
+                    host.Form.SystemConfig1.SerialNumber = "";
+                    host.Form.LoadSystemConfigurationFile1();
+                    Assert.Equal("21A0007", host.Form.SystemConfig1.SerialNumber);
+                    Assert.Equal("21A0007", info.labelSerialNo.Text);
+                });
+            });
+        }
+
+        [Fact]
+        public void SystemInformation2And3ShowTheBoardsValuesAndMarkThoseThatDifferInRed()
+        {
+            WithBoard((host, board) =>
+            {
+                var info2 = host.Ui(() => { Menu(host).DisplayBottomInformation(DataStore.MenuBottomInformation.SystemInformation2); return Menu(host).CenterInforSystem2; });
+                host.Ui(() => { host.Form.CurrentJudgmentSetItem.Filter += 1; Click(info2, "buttonLoad_Click"); });
+                board.WaitGot("Pr000000009031");
+                host.WaitFor(() => Field<Control>(info2, "labelExternalOutput10Operation").Text != "-");
+                host.Ui(() =>
+                {
+                    Assert.Equal((host.Form.CurrentJudgmentSetItem.Filter - 1).ToString("0000"), Field<Control>(info2, "labelFilter").Text);
+                    Assert.Equal(Color.Red, Field<Control>(info2, "labelFilter").ForeColor);
+                    Assert.Equal(Color.White, Field<Control>(info2, "labelJudgmentNumeber").ForeColor);
+                });
+
+                var info3 = Menu(host).CenterInforSystem3;
+                host.Ui(() => { Click(info2, "buttonNext_Click"); host.Form.SystemConfig2.IsGroup2UsingRandomMode = true; Click(info3, "buttonLoad_Click"); });
+                board.WaitGot("Pr000000009515");
+                host.WaitFor(() => Field<Control>(info3, "labelPhotoB").Text != "-");
+                host.Ui(() =>
+                {
+                    Assert.Equal("OFF", Field<Control>(info3, "label997Using").Text);
+                    Assert.Equal(Color.Red, Field<Control>(info3, "label997Using").ForeColor);
+                    Assert.Equal(Color.White, Field<Control>(info3, "label998Using").ForeColor);
+                    Assert.Equal(Color.White, Field<Control>(info3, "labelPIN8").ForeColor);
+                });
+            });
+        }
+
+        [Fact]
+        public void InitializeMainBoardAndLcdAsksFirstRestoresTheFlashFilesAndFinishesOnTheBoardsReply()
+        {
+            WithBoard((host, board) =>
+            {
+                FormMain main = host.Form;
+                var init = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.Initialize); return Menu(host).CenterEquipInitialize; });
+                File.WriteAllText(Path.Combine(Directory.CreateDirectory(main.PathFlashDiskSystemFile2Folder).FullName, "ProductItem.int"), "flash");
+                var seen = Answer(host, "No", "Yes");
+                host.Ui(() => Click(init, "buttonMainBoardLcd_Click"));
+                Assert.NotEqual("flash", File.ReadAllText(main.PathSDCardSystemFile2Folder + "ProductItem.int"));
+                host.Ui(() => Click(init, "buttonMainBoardLcd_Click"));
+                Assert.Equal("flash", File.ReadAllText(main.PathSDCardSystemFile2Folder + "ProductItem.int"));
+                board.WaitGot("Cbi00");
+                host.WaitFor(() => !Menu(host).Enabled);
+                Assert.Equal(new[] { "DialogFormYesNo:No", "DialogFormYesNo:Yes" }, seen);
+                host.Ui(() =>
+                {
+                    Assert.Equal("초기화 완료", Field<Control>(init, "labelMessage1").Text);
+                    Assert.Equal(100, Field<SmartX.SmartProgressBar>(init, "progressBarInitialize").Value);
+                });
+            });
+        }
+
+        [Fact]
+        public void UpdateStreamsTheMainBoardFileFromTheUsbDiskInChunksUntilTheBoardReportsTheEnd()
+        {
+            WithBoard((host, board) =>
+            {
+                var update = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.Update); return Menu(host).CenterEquipUpdate; });
+                var seen = Answer(host, "Yes", "OK", "Yes", "Yes");
+                host.Ui(() => Click(update, "buttonMainBoard_Click"));
+                Assert.True(host.Ui(() => Menu(host).Enabled));
+
+                // 250 bytes: two full chunks and a last one of 50, with ETX bytes in the data. The
+                // screen finds the file by listing the folder and opens it as folder + name, which
+                // here are two places (backslash paths are plain names), so it is put in both.
+                byte[] data = Enumerable.Range(0, 250).Select(i => (byte)(i % 7 == 3 ? 3 : 0x41 + i % 20)).ToArray();
+                Directory.CreateDirectory(@"하드 디스크\");
+                string folder = Directory.CreateDirectory(@"하드 디스크\UpdateFilesMain\").FullName;
+                File.WriteAllBytes(Path.Combine(folder, "itc81db_0h_main.int"), data);
+                File.WriteAllBytes(@"하드 디스크\UpdateFilesMain\itc81db_0h_main.int", data);
+                host.Ui(() => Click(update, "buttonMainBoard_Click"));
+                board.WaitGot("Pw000001041651" + "0000");
+                board.WaitGot("Pw000001041651" + "0001");
+                board.WaitGot("Pw000000541651" + "0002");
+                host.WaitFor(() => Field<Control>(update, "labelMessage1").Text == "프로그램 업데이트 완료");
+                Assert.Equal(100, host.Ui(() => Field<SmartX.SmartProgressBar>(update, "progressBarUpdate").Value));
+                Assert.Equal(new[] { "DialogFormYesNo:Yes", "DialogFormMessage:OK", "DialogFormYesNo:Yes", "DialogFormYesNo:Yes" }, seen);
+            });
+        }
+
+        [Fact]
+        public void UpdateFailsWhenTheBoardAcknowledgesAnotherChunk()
+        {
+            WithBoard((host, board) =>
+            {
+                var update = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.Update); return Menu(host).CenterEquipUpdate; });
+                board.Send("frame PW000000081651" + "0005" + "0001");
+                host.WaitFor(() => Field<Control>(update, "labelMessage1").Text == "업데이트가 실패하였습니다.");
+            });
+        }
+
+        [Fact]
+        public void EngineerSendsEquipmentTypeAndOptionBoardAndSavesTheCommunicationOption()
+        {
+            WithBoard((host, board) =>
+            {
+                var engineer = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.Engineer); return Menu(host).CenterEquipEngineer; });
+                host.Ui(() => Field<ComboBox>(engineer, "comboBoxEquipmentType").SelectedIndex = 1);
+                board.WaitGot("Pw00000004" + "9117" + "0006");
+                host.Ui(() => Field<ComboBox>(engineer, "comboBoxOptionBoard").SelectedIndex = 2);
+                board.WaitGot("Pw00000080" + "9018");
+                host.Ui(() =>
+                {
+                    Field<SmartX.SmartButton>(engineer, "buttonCommunicationOption").ButtonDown();
+                    Click(engineer, "buttonCommunicationOption_Click");
+                    var saved = new SystemParameter1();
+                    host.Form.LoadSystemParameter1File(ref saved);
+                    Assert.Equal("6", saved.EquipmentType);
+                    Assert.Equal("0002", saved.OptionBoard);
+                    Assert.Equal(1, saved.PI7);
+                    host.Form.SystemConfig2.IsCommunicationOption = false;
+                    host.Form.LoadSystemConfigurationFile2();
+                    Assert.True(host.Form.SystemConfig2.IsCommunicationOption);
+                });
+            });
+        }
+
+        [Fact]
+        public void FunctionSettingRefusesAChatteringOutOfRangeAndSendsAndSavesAValidOne()
+        {
+            WithBoard((host, board) =>
+            {
+                var function = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.FunctionSetting); return Menu(host).CenterEquipFunctionSetting; });
+                var seen = Answer(host, "501", "OK", "250");
+                host.Ui(() => Click(function, "labelChattering_Click"));
+                Assert.Equal("100", host.Ui(() => Field<Control>(function, "labelChattering").Text));
+                host.Ui(() => Click(function, "labelChattering_Click"));
+                Assert.Equal(new[] { "DialogFormNumKeyPad:501", "DialogFormMessage:OK", "DialogFormNumKeyPad:250" }, seen);
+                board.WaitGot("Pw00000004" + "9104" + "0250");
+                host.Ui(() =>
+                {
+                    Assert.Equal("250", Field<Control>(function, "labelChattering").Text);
+                    var saved = new SystemParameter1();
+                    host.Form.LoadSystemParameter1File(ref saved);
+                    Assert.Equal("250", saved.Chattering);
+                });
+            });
+        }
+
+        [Fact]
+        public void CommunicationLogIsWrittenWhileOnAndDataBackupMovesTheBackupFolderToTheUsbDisk()
+        {
+            WithBoard((host, board) =>
+            {
+                FormMain main = host.Form;
+                var engineer = host.Ui(() => { Menu(host).DisplayBottomEquipment(DataStore.MenuBottomEquipment.Engineer); return Menu(host).CenterEquipEngineer; });
+                var logButton = Field<SmartX.SmartButton>(engineer, "buttonCommunicationLog");
+                host.Ui(() => { logButton.ButtonDown(); Click(engineer, "buttonCommunicationLog_Click"); Menu(host).DisplayBottomInformation(DataStore.MenuBottomInformation.SystemInformation); });
+                host.WaitFor(() => Menu(host).CenterInforSystem.labelControlVer.Text == "12.3.4");
+                host.Ui(() => { logButton.ButtonUp(); Click(engineer, "buttonCommunicationLog_Click"); Menu(host).DisplayBottomInformation(DataStore.MenuBottomInformation.SystemInformation); });
+                board.WaitGot("Pr000000001501", 2);
+                string log = File.ReadAllText(main.PathDataBackupFolder + "Communicationlog.txt");
+                Assert.Single(Regex.Matches(log, @"Send \(.*\): Pr000000001501"));
+                Assert.Contains("): PR0000000415011234", log);
+
+                // A data file as the weighing backup writes them, in the backup folder's listing.
+                string dataFile = "20250101_01.csv";
+                File.WriteAllText(Path.Combine(main.PathDataBackupFolder, dataFile), "1,150.0");
+                var backup = host.Ui(() => { Menu(host).DisplayBottomBasic(DataStore.MenuBottomBasic.DataBackup); return Menu(host).CenterBasicDataBackup; });
+                var list = Field<ListBox>(backup, "listBoxDataList");
+                Assert.True(host.Ui(() => list.Items.Contains(dataFile)));
+                var seen = Answer(host, "OK", "OK");
+                host.Ui(() => Click(backup, "buttonBackup_Click"));
+                Assert.True(File.Exists(Path.Combine(main.PathDataBackupFolder, dataFile)));
+                Directory.CreateDirectory(@"하드 디스크\");
+                host.Ui(() => Click(backup, "buttonBackup_Click"));
+                Assert.Equal(2, seen.Count);
+                Assert.Equal("1,150.0", File.ReadAllText(@"하드 디스크\" + dataFile));
+                Assert.False(File.Exists(Path.Combine(main.PathDataBackupFolder, dataFile)));
+                Assert.Equal("0", host.Ui(() => Field<Control>(backup, "labelFileCount").Text));
+            });
+        }
+
+        #region Helpers
+        /// <summary>The board stand-in on a pty of its own; what it logs is kept.</summary>
+        private sealed class Board : IDisposable
+        {
+            private readonly Process process;
+            private readonly List<string> log = new List<string>();
+            public readonly string Link = "/tmp/tty_w7b_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            public Board(string args, [CallerFilePath] string source = "")
+            {
+                string script = Path.Combine(Path.GetDirectoryName(source), "..", "..", "stubs", "board", "board.py");
+                process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + Link + " " + args)
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true });
+                process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (log) log.Add(e.Data); };
+                process.BeginErrorReadLine();
+                for (int i = 0; i < 100 && !File.Exists(Link); i++) Thread.Sleep(50);
+            }
+
+            public void Send(string line) { process.StandardInput.WriteLine(line); process.StandardInput.Flush(); }
+
+            public string Log() { lock (log) return string.Join("\n", log); }
+
+            /// <summary>Waits until the board received (times) frames that start with text.</summary>
+            public void WaitGot(string text, int times = 1)
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    lock (log) if (log.Count(l => l.StartsWith("board: <- " + text)) >= times) return;
+                    Thread.Sleep(50);
+                }
+                Assert.True(false, "the board did not receive " + text + ":\n" + Log());
+            }
+
+            public void Dispose()
+            {
+                try { process.Kill(); } catch (Exception) { }
+                process.WaitForExit(5000);
+                process.Dispose();
+                File.Delete(Link);
+            }
+        }
+
+        /// <summary>Runs the program with the board stand-in (version "1234") on COM2, once booted.</summary>
+        private static void WithBoard(Action<ProgramHost, Board> test)
+        {
+            string old = Environment.GetEnvironmentVariable("SMARTX_COM2");
+            using (var board = new Board("--version 1234"))
+            {
+                Environment.SetEnvironmentVariable("SMARTX_COM2", board.Link);
+                try
+                {
+                    using (var host = new ProgramHost())
+                    {
+                        board.WaitGot("Pr000000005302");
+                        host.Ui(() => host.Form.smartForm.Show((int)ChildFormStore.ChildFormMenu));
+                        test(host, board);
+                    }
+                }
+                finally { Environment.SetEnvironmentVariable("SMARTX_COM2", old); }
+            }
+        }
+
+        private static FormMenu Menu(ProgramHost host) { return host.Form.ChildFormMenu; }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>Runs a screen's own event handler, as the control's event would.</summary>
+        private static void Click(object owner, string handler, EventArgs e = null)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, e ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Answers the next modal dialogs in order, from a timer on the UI thread: the keypads take
+        /// the answer as their entry and OK, DialogFormYesNo takes "Yes" or "No", DialogFormMessage
+        /// is closed. Returns the dialogs answered, as "Type:answer".
+        /// </summary>
+        private static List<string> Answer(ProgramHost host, params string[] answers)
+        {
+            var seen = new List<string>();
+            var queue = new Queue<string>(answers);
+            host.Ui(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
+                    if (dialog == null || queue.Count == 0) return;
+                    string answer = queue.Dequeue();
+                    seen.Add(dialog.GetType().Name + ":" + answer);
+                    if (queue.Count == 0) timer.Dispose();
+                    if (dialog is DialogFormNumKeyPad) Field<Control>(dialog, "labelValue").Text = answer;
+                    if (dialog is DialogFormPasswordKeyPad) dialog.GetType().GetField("Entry", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, answer);
+                    Click(dialog, dialog is DialogFormYesNo ? "button" + answer + "_Click" : "buttonOK_Click");
+                };
+                timer.Start();
+            });
+            return seen;
+        }
+        #endregion
+    }
+}
