@@ -228,6 +228,31 @@ namespace ITC81DB_0H.Tests
         }
 
         [Fact]
+        public void WithLoginOnTheMenuOpensAfterALevelPasswordAndTheScreensFollowThatLevel()
+        {
+            using (var host = new ProgramHost())
+            {
+                FormMainDisplay display = host.Form.ChildFormMainDisplay;
+                host.Ui(() => Click(Get<Control>(display, "buttonMenu")));
+                Assert.Equal(DataStore.UserGroup.Level4Developer, host.Form.CurrentSystemStatus.CurrentUser.Group);
+
+                host.Ui(() =>
+                {
+                    host.Form.smartForm.Show((int)ChildFormStore.ChildFormMainDisplay);
+                    host.Form.SystemConfig1.IsLogin = true;
+                });
+                Answer<DialogFormPasswordKeyPad>(host, "1111", () => Click(Get<Control>(display, "buttonMenu")));
+                host.Ui(() =>
+                {
+                    Assert.True(host.Form.ChildFormMenu.Visible);
+                    Assert.Equal(DataStore.UserGroup.Level1Operator, host.Form.CurrentSystemStatus.CurrentUser.Group);
+                    display.MainDisplayStart.DisplayRefresh(host.Form.CurrentSystemStatus);
+                    Assert.True(Get<Control>(display.MainDisplayStart, "buttonOverRange").Enabled);
+                });
+            }
+        }
+
+        [Fact]
         public void TheDataBackupScreenListsTheBackupFileTheProgramWrote()
         {
             using (var host = new ProgramHost())

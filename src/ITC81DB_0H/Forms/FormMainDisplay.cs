@@ -342,8 +342,22 @@ namespace ITC81DB_0H.Forms
             ParentForm.TransferData(CommunicationCommand.Stop, CommunicationID.MainBoard);
         }
 
+        /// <summary>
+        /// With login on, the menu opens only after one of the level passwords, and the screens
+        /// follow that level; with login off there is no check and the user has every right.
+        /// </summary>
         private void buttonMenu_Click(object sender, EventArgs e)
         {
+            if (ParentForm.SystemConfig1.IsLogin)
+            {
+                ITC81DB_0H.DialogForms.DialogFormPasswordKeyPad pad = new ITC81DB_0H.DialogForms.DialogFormPasswordKeyPad(ParentForm.SystemConfig1.Language, ParentForm.CurrentSystemStatus.CurrentUserPasswordType);
+                if (pad.ShowDialog() != DialogResult.OK)
+                    return;
+                ParentForm.SetUser(ParentForm.CurrentSystemStatus.CurrentUserPasswordType.Group);
+            }
+            else
+                ParentForm.SetUser(DataStore.UserGroup.Level4Developer);
+
             ParentForm.ChildFormMenu.DisplayRefresh(ParentForm.CurrentSystemStatus);
             ParentForm.SetDisplayMode(DataStore.DisplayMode.Menu);
             ParentForm.smartForm.Show((int)ChildFormStore.ChildFormMenu);

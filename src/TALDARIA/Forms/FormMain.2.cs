@@ -420,6 +420,8 @@ namespace ITC81DB_0H.Forms
         {
             if (CurrentSystemStatus.CurrentUserPasswordType.Group != user)
                 CurrentSystemStatus.CurrentUserPasswordType.Group = user;
+            // The screens follow the user's group through CurrentUser.
+            CurrentSystemStatus.CurrentUser.Group = user;
         }
 
         /// <summary>
