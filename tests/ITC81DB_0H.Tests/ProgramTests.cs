@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ITC81DB_0H.Forms;
 using Xunit;
@@ -28,6 +29,11 @@ namespace ITC81DB_0H.Tests
                     foreach (DataStore.MenuBottomSystem m in Enum.GetValues(typeof(DataStore.MenuBottomSystem))) menu.DisplayBottomSystem(m);
                     foreach (DataStore.MenuBottomEquipment m in Enum.GetValues(typeof(DataStore.MenuBottomEquipment))) menu.DisplayBottomEquipment(m);
                     foreach (DataStore.MenuBottomInformation m in Enum.GetValues(typeof(DataStore.MenuBottomInformation))) menu.DisplayBottomInformation(m);
+                    menu.DisplayBottomConfiguration(DataStore.MenuBottomConfiguration.Help);
+                    var countingOutput = (Control)typeof(ITC81DB_0H.Controls.ControlCenterConfiHelp).GetField("buttonCountingOutput", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu.CenterConfiHelp);
+                    Assert.True(countingOutput.Visible);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(countingOutput, new object[] { EventArgs.Empty });
+                    Assert.Equal(DataStore.DisplayStore.ConfiCountingOutput, main.CurrentSystemStatus.CurrentDisplay);
                     menu.DisplayBottomBasic(DataStore.MenuBottomBasic.Product);
                     Assert.Equal(DataStore.DisplayStore.BasicProduct, main.CurrentSystemStatus.CurrentDisplay);
                     Assert.True(menu.Visible);

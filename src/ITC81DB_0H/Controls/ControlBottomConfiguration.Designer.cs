@@ -193,7 +193,7 @@ namespace ITC81DB_0H.Controls
             this.buttonCountingOutput.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonCountingOutput.TextVAlign = SmartX.SmartButton.TextVerAlign.CENTER;
             this.buttonCountingOutput.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonCountingOutput.UpImage")));
-            this.buttonCountingOutput.Visible = false;
+            this.buttonCountingOutput.Visible = true;
             this.buttonCountingOutput.Click += new System.EventHandler(this.buttonMenu_Click);
             // 
             // buttonSerialCOM4
