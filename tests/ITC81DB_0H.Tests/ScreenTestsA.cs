@@ -12,6 +12,8 @@ using ITC81DB_0H.DialogForms;
 using ITC81DB_0H.Forms;
 using Xunit;
 
+using static ITC81DB_0H.Tests.Screens;
+
 namespace ITC81DB_0H.Tests
 {
     /// <summary>
@@ -263,115 +265,7 @@ namespace ITC81DB_0H.Tests
             });
         }
 
-        #region Helpers
-        /// <summary>The board stand-in on a pty of its own; WaitGot looks in what it logs.</summary>
-        private sealed class Board : IDisposable
-        {
-            private readonly Process process;
-            private readonly List<string> log = new List<string>();
-            public readonly string Link = "/tmp/tty_w7a_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-            public Board([CallerFilePath] string source = "")
-            {
-                string script = Path.Combine(Path.GetDirectoryName(source), "..", "..", "stubs", "board", "board.py");
-                process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --exit-on-eof " + Link)
-                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true });
-                process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (log) log.Add(e.Data); };
-                process.BeginErrorReadLine();
-                for (int i = 0; i < 100 && !File.Exists(Link); i++) Thread.Sleep(50);
-            }
-
-            public void Send(string line) { process.StandardInput.WriteLine(line); process.StandardInput.Flush(); }
-
-            /// <summary>Waits until the board received a frame that starts with text (times frames).</summary>
-            public void WaitGot(string text, int times = 1)
-            {
-                for (int i = 0; i < 200; i++)
-                {
-                    lock (log) if (log.Count(l => l.StartsWith("board: <- " + text)) >= times) return;
-                    Thread.Sleep(50);
-                }
-                lock (log) Assert.True(false, "the board did not receive " + text + ":\n" + string.Join("\n", log));
-            }
-
-            /// <summary>Ends the board by closing its input, so that it removes its link.</summary>
-            public void Dispose()
-            {
-                process.StandardInput.Close();
-                if (!process.WaitForExit(5000)) process.Kill();
-                process.Dispose();
-            }
-        }
-
-        private static void WithBoard(Action<ProgramHost, Board> test)
-        {
-            string old = Environment.GetEnvironmentVariable("SMARTX_COM2");
-            using (var board = new Board())
-            {
-                Environment.SetEnvironmentVariable("SMARTX_COM2", board.Link);
-                try
-                {
-                    using (var host = new ProgramHost())
-                    {
-                        // The boot chain ends with the product's parameter read (FormMain.ReceiveCommandPR0
-                        // 2001); a product reply still on its way would reload the screen being edited.
-                        board.WaitGot("Pr000000003901");
-                        host.Ui(() => host.Form.smartForm.Show((int)ChildFormStore.ChildFormMenu));
-                        test(host, board);
-                    }
-                }
-                finally { Environment.SetEnvironmentVariable("SMARTX_COM2", old); }
-            }
-        }
-
         /// <summary>The calibration weight frame SC0 (FormMain.ReceiveCommandSC0): status, alarm, weight, ADC.</summary>
         private static string Status(string status, int weight) { return "frame SC000A0015" + status + "000" + weight.ToString("D5") + "00000"; }
-
-        private static FormMenu Menu(ProgramHost host) { return host.Form.ChildFormMenu; }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        /// <summary>Runs a screen's own event handler, as the control's event would.</summary>
-        private static void Click(object owner, string handler, object sender = null)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new[] { sender, EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Answers the next modal dialogs in order, from a timer on the UI thread: a number is typed
-        /// into the keypad and taken with OK, "Yes"/"No" answers DialogFormYesNo, anything else
-        /// closes DialogFormMessage with OK. Returns the dialogs answered, as "Type:answer".
-        /// </summary>
-        private static List<string> Answer(ProgramHost host, params string[] answers)
-        {
-            var seen = new List<string>();
-            var queue = new Queue<string>(answers);
-            host.Ui(() =>
-            {
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible &&
-                        (f is DialogFormNumKeyPad || f is DialogFormYesNo || f is DialogFormMessage));
-                    if (dialog == null) return;
-                    string answer = queue.Dequeue();
-                    seen.Add(dialog.GetType().Name + ":" + answer);
-                    if (queue.Count == 0) timer.Dispose();
-                    if (dialog is DialogFormNumKeyPad)
-                    {
-                        Field<Control>(dialog, "labelValue").Text = answer;
-                        dialog.GetType().GetMethod("Accept", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
-                    }
-                    else if (dialog is DialogFormYesNo) Click(dialog, answer == "Yes" ? "buttonYes_Click" : "buttonNo_Click");
-                    else Click(dialog, "buttonOK_Click");
-                };
-                timer.Start();
-            });
-            return seen;
-        }
-        #endregion
     }
 }
