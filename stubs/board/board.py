@@ -76,14 +76,18 @@ for _i in range(6):
     FIELDS[str(4201 + _i)] = ("9007", 87 + 4 * _i, 4)
 
 # Read replies built from the kept blocks, laid out as ReceiveCommandPR0 slices them.
-# Each part is (block, offset, width) or a literal string.
+# Each part is (block, offset, width), (block, offset, width, field width) or a literal string.
+# With a field width the part is answered as the system information reads are, each field
+# right-aligned and padded with spaces ("0500" -> " 500"); ReceiveCommandPR0 trims them.
 INFO = {
-    "6901": [("CAL", 0, 28), ("9007", 35, 16), ("9007", 59, 4), ("9007", 28, 7), ("9007", 87, 24),
-             ("9018", 8, 4), ("9018", 16, 8), ("9021", 0, 32), ("9007", 0, 28)],          # 151
-    "9031": [("9020", 0, 72), ("9007", 51, 8), "0" * 32],                                  # 112
-    "9512": [("9023", 0, 145)],                                                            # 145
-    "9515": [("9019", 0, 30), ("9019", 34, 12), ("9018", 0, 4), ("9018", 12, 4), ("9018", 4, 4),
-             ("9018", 28, 4), ("9018", 64, 4), ("9018", 36, 28), "0" * 40],                # 130
+    "6901": [("CAL", 0, 28, 7), ("9007", 35, 16, 4), ("9007", 59, 4, 4), ("9007", 28, 7, 7),
+             ("9007", 87, 24, 4), ("9018", 8, 4, 4), ("9018", 16, 8, 4), ("9021", 0, 32, 4),
+             ("9007", 0, 28, 7)],                                                          # 151
+    "9031": [("9020", 0, 72, 4), ("9007", 51, 8, 4), "   0" * 8],                          # 112
+    "9512": [p for g in range(0, 145, 29) for p in (("9023", g, 8, 4), ("9023", g + 8, 21, 7))],  # 145
+    "9515": [("9019", 0, 16, 4), ("9019", 16, 14, 7), ("9019", 34, 12, 4), ("9018", 0, 4, 4),
+             ("9018", 12, 4, 4), ("9018", 4, 4, 4), ("9018", 28, 4, 4), ("9018", 64, 4, 4),
+             ("9018", 36, 28, 4), "   0" * 10],                                            # 130
     "5302": [("5302", 0, 32)],                                                             # 32
     "2001": [("9007", 141, 4)],
 }
@@ -119,7 +123,7 @@ class Board:
         if addr == "1501":
             return self.version
         if addr in INFO:
-            return "".join(p if isinstance(p, str) else self.field(*p) for p in INFO[addr])
+            return "".join(p if isinstance(p, str) else spaced(self.field(*p[:3]), *p[3:]) for p in INFO[addr])
         if addr in FIELDS:
             return self.field(*FIELDS[addr])
         return self.mem.get(addr, "")
@@ -225,6 +229,21 @@ class Board:
             time.sleep(float(a[0]))
         else:
             raise ValueError("unknown line")
+
+
+def spaced(text, width=None):
+    """Kept zero-filled fields as a read answers them: "0500" -> " 500", "-012" -> " -12"."""
+    if width is None:
+        return text
+    out = ""
+    for i in range(0, len(text), width):
+        f = text[i:i + width]
+        sign, digits = ("-", f[1:]) if f.startswith("-") else ("", f)
+        if digits.replace(".", "", 1).isdigit():
+            digits = digits.lstrip("0")
+            f = sign + ("0" + digits if digits[:1] in ("", ".") else digits)
+        out += f.rjust(width)
+    return out
 
 
 def two(s):

@@ -61,9 +61,10 @@ namespace ITC81DB_0H.Tests
                 host.WaitFor(() => Field<Control>(info2, "labelExternalOutput10Operation").Text != "-");
                 host.Ui(() =>
                 {
-                    Assert.Equal((host.Form.CurrentJudgmentSetItem.Filter - 1).ToString("0000"), Field<Control>(info2, "labelFilter").Text);
+                    Assert.Equal((host.Form.CurrentJudgmentSetItem.Filter - 1).ToString(), Field<Control>(info2, "labelFilter").Text);
                     Assert.Equal(Color.Red, Field<Control>(info2, "labelFilter").ForeColor);
                     Assert.Equal(Color.White, Field<Control>(info2, "labelJudgmentNumeber").ForeColor);
+                    Assert.Equal(Color.White, Field<Control>(info2, "labelExternalOutput1Mode").ForeColor);
                 });
 
                 var info3 = Menu(host).CenterInforSystem3;
@@ -75,6 +76,7 @@ namespace ITC81DB_0H.Tests
                     Assert.Equal("OFF", Field<Control>(info3, "label997Using").Text);
                     Assert.Equal(Color.Red, Field<Control>(info3, "label997Using").ForeColor);
                     Assert.Equal(Color.White, Field<Control>(info3, "label998Using").ForeColor);
+                    Assert.Equal(Color.White, Field<Control>(info3, "label996Tare").ForeColor);
                     Assert.Equal(Color.White, Field<Control>(info3, "labelPIN8").ForeColor);
                 });
             });
