@@ -71,6 +71,7 @@ namespace ITC81DB_0H.Forms
         public ControlCenterSystemIOTest CenterSystemIOTest;
         public ControlCenterSystemJudgmentManual CenterSystemJudgmentManual;
         public ControlCenterSystemSorterSetting CenterSystemSorterSetting;
+        public ControlCenterSystemBLDCMotorSetting CenterSystemBLDCMotorSetting;
         #endregion
 
         public FormMenu(FormMain parent)
@@ -133,6 +134,7 @@ namespace ITC81DB_0H.Forms
             CenterSystemIOTest = new ControlCenterSystemIOTest(this);
             CenterSystemJudgmentManual = new ControlCenterSystemJudgmentManual(this);
             CenterSystemSorterSetting = new ControlCenterSystemSorterSetting(this);
+            CenterSystemBLDCMotorSetting = new ControlCenterSystemBLDCMotorSetting(this);
 
             // Every Center screen is 710x470 (their designers) and sits in the centre area.
             Control[] screens =
@@ -141,7 +143,8 @@ namespace ITC81DB_0H.Forms
                 CenterConfiCountingOutput, CenterConfiEthernet, CenterConfiHelp, CenterConfiOption, CenterConfiOptionBoard, CenterConfiSerial,
                 CenterEquipEngineer, CenterEquipFunctionSetting, CenterEquipHelp, CenterEquipInitialize, CenterEquipTest, CenterEquipUpdate, CenterEquipUser,
                 CenterInforAS, CenterInforHelp, CenterInforSystem, CenterInforSystem2, CenterInforSystem3,
-                CenterSystemCalibration, CenterSystemExternalOutput, CenterSystemHelp, CenterSystemIOTest, CenterSystemJudgmentManual, CenterSystemSorterSetting
+                CenterSystemCalibration, CenterSystemExternalOutput, CenterSystemHelp, CenterSystemIOTest, CenterSystemJudgmentManual, CenterSystemSorterSetting,
+                CenterSystemBLDCMotorSetting
             };
             foreach (Control screen in screens)
             {
@@ -432,6 +435,10 @@ namespace ITC81DB_0H.Forms
                     CenterSystemSorterSetting.DisplayRefresh(status);
                     ShowCenter(CenterSystemSorterSetting);
                     break;
+                case DataStore.MenuBottomSystem.BLDCMotorSetting:
+                    CenterSystemBLDCMotorSetting.DisplayRefresh(status);
+                    ShowCenter(CenterSystemBLDCMotorSetting);
+                    break;
                 default:
                     // Help, and the items that have no screen here (AutoZero).
                     CenterSystemHelp.DisplayRefresh(status);
@@ -612,6 +619,7 @@ namespace ITC81DB_0H.Forms
                     return Caption(language, "판정설정", "Judgment Setting", "Beurteilung", "判定设置", "Настройка оценки");
                 case DataStore.DisplayStore.SystemExternalOutput: return Caption(language, "외부출력", "External Output", "Externer Ausgang", "外部输出", "Внешний выход");
                 case DataStore.DisplayStore.SystemSorterSetting: return Caption(language, "선별기", "Sorter", "Sortierer", "分选器", "Сортировщик");
+                case DataStore.DisplayStore.SystemBLDCMotorSetting: return Caption(language, "BLDC 모터", "BLDC Motor", "BLDC-Motor", "BLDC电机", "Двигатель BLDC");
                 default: return display.ToString();
             }
         }
