@@ -39,6 +39,16 @@ namespace SmartX
 
     internal static class Behind
     {
+        // The background of a control with BackPictureBox/BackPictureBox2/BackPictureBox1: its own
+        // colour when that is opaque and no back control is set, else what lies behind it.
+        public static void PaintBackground(Control self, Graphics g, Control back, Control back2, Control back1)
+        {
+            if (self.BackColor.A < 255 || back != null || back2 != null)
+                Paint(self, g, back, back2, back1);
+            else
+                using (var b = new SolidBrush(self.BackColor)) g.FillRectangle(b, self.ClientRectangle);
+        }
+
         // Paints what lies behind 'self': the image of the given back control (a PictureBox or a
         // SmartGroupBox, as the designers set BackPictureBox/BackPictureBox2), else the parent's
         // background colour and image. Used for the pseudo-transparent look of the controls.

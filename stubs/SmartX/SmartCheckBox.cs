@@ -57,10 +57,7 @@ namespace SmartX
 
         protected override void OnPaintBackground(PaintEventArgs e)
         {
-            if (BackColor.A < 255 || BackPictureBox != null || BackPictureBox2 != null)
-                Behind.Paint(this, e.Graphics, BackPictureBox, BackPictureBox2, BackPictureBox1);
-            else
-                using (var b = new SolidBrush(BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+            Behind.PaintBackground(this, e.Graphics, BackPictureBox, BackPictureBox2, BackPictureBox1);
         }
 
         protected override void OnPaint(PaintEventArgs e)
