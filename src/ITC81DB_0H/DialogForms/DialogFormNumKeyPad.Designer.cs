@@ -117,7 +117,8 @@ namespace ITC81DB_0H.DialogForms
             this.ResumeLayout(false);
         }
 
-        private static void InitializeKey(SmartX.SmartButton button, string name, string text, int row, int column, int columnSpan)
+        /// <summary>Lays out one key of the 4x4 grid; the password pad uses the same keys.</summary>
+        internal static void InitializeKey(SmartX.SmartButton button, string name, string text, int row, int column, int columnSpan)
         {
             button.BackPictureBox = null;
             button.BackPictureBox1 = null;

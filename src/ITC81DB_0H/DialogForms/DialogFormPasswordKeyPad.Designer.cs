@@ -100,16 +100,16 @@ namespace ITC81DB_0H.DialogForms
             int[] digitColumn = { 0, 0, 1, 2, 0, 1, 2, 0, 1, 2 };
             for (int i = 0; i < 10; i++)
             {
-                InitializeKey(this.buttonDigits[i], "buttonDigit" + i, i.ToString(), digitRow[i], digitColumn[i], i == 0 ? 3 : 1);
+                DialogFormNumKeyPad.InitializeKey(this.buttonDigits[i], "buttonDigit" + i, i.ToString(), digitRow[i], digitColumn[i], i == 0 ? 3 : 1);
                 this.buttonDigits[i].Click += new System.EventHandler(this.buttonDigit_Click);
             }
-            InitializeKey(this.buttonBack, "buttonBack", "<-", 0, 3, 1);
+            DialogFormNumKeyPad.InitializeKey(this.buttonBack, "buttonBack", "<-", 0, 3, 1);
             this.buttonBack.Click += new System.EventHandler(this.buttonBack_Click);
-            InitializeKey(this.buttonClear, "buttonClear", "C", 1, 3, 1);
+            DialogFormNumKeyPad.InitializeKey(this.buttonClear, "buttonClear", "C", 1, 3, 1);
             this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
-            InitializeKey(this.buttonCancel, "buttonCancel", "ESC", 2, 3, 1);
+            DialogFormNumKeyPad.InitializeKey(this.buttonCancel, "buttonCancel", "ESC", 2, 3, 1);
             this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
-            InitializeKey(this.buttonOK, "buttonOK", "OK", 3, 3, 1);
+            DialogFormNumKeyPad.InitializeKey(this.buttonOK, "buttonOK", "OK", 3, 3, 1);
             this.buttonOK.ButtonColor = System.Drawing.Color.SteelBlue;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
@@ -134,39 +134,6 @@ namespace ITC81DB_0H.DialogForms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DialogFormPasswordKeyPad";
             this.ResumeLayout(false);
-        }
-
-        private static void InitializeKey(SmartX.SmartButton button, string name, string text, int row, int column, int columnSpan)
-        {
-            button.BackPictureBox = null;
-            button.BackPictureBox1 = null;
-            button.BackPictureBox2 = null;
-            button.ButtonColor = System.Drawing.Color.DarkGray;
-            button.ButtonImageAutoSize = false;
-            button.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            button.DisableImage = null;
-            button.DownImage = null;
-            button.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
-            button.GroupID = 0;
-            button.InitVisible = true;
-            button.Location = new System.Drawing.Point(10 + column * 71, 96 + row * 68);
-            button.Mode = SmartX.SmartButton.BUTTONMODE.BASE;
-            button.Name = name;
-            button.NestedClickEventPrevent = false;
-            button.OutlinePixel = 1;
-            button.RepeatInterval = 200;
-            button.RepeatIntervalAccelerate = null;
-            button.SafeInterval = 200;
-            button.Size = new System.Drawing.Size(65 + (columnSpan - 1) * 71, 62);
-            button.SpecialFunction = SmartX.SmartButton.SPECIALFUNC.NONE;
-            button.TabIndex = 2 + row * 4 + column;
-            button.Text = text;
-            button.TextColor = System.Drawing.Color.Black;
-            button.TextDownColor = System.Drawing.Color.White;
-            button.TextHAlign = SmartX.SmartButton.TextHorAlign.Middle;
-            button.TextLocation = new System.Drawing.Point(0, 0);
-            button.TextVAlign = SmartX.SmartButton.TextVerAlign.Middle;
-            button.UpImage = null;
         }
 
         private SmartX.SmartLabel labelTitle;
