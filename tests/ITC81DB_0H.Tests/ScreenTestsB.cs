@@ -194,7 +194,7 @@ namespace ITC81DB_0H.Tests
         }
 
         [Fact]
-        public void CommunicationLogIsWrittenWhileOnAndDataBackupMovesTheBackupFolderToTheUsbDisk()
+        public void CommunicationAndCheckLogsAreWrittenWhileOnAndDataBackupMovesTheBackupFolderToTheUsbDisk()
         {
             WithBoard((host, board) =>
             {
@@ -208,6 +208,9 @@ namespace ITC81DB_0H.Tests
                 string log = File.ReadAllText(main.PathDataBackupFolder + "Communicationlog.txt");
                 Assert.Single(Regex.Matches(log, @"Send \(.*\): Pr000000001501"));
                 Assert.Contains("): PR0000000415011234", log);
+                string checkLog = File.ReadAllText(Directory.GetFiles(main.PathDataBackupFolder, "*_Checklog.txt").Single());
+                Assert.Single(Regex.Matches(checkLog, @"Receive \(.*\): PR0000000415011234"));
+                Assert.DoesNotContain("Pr000000001501", checkLog);
 
                 // A data file as the weighing backup writes them, in the backup folder's listing.
                 string dataFile = "20250101_01.csv";

@@ -73,11 +73,18 @@ namespace ITC81DB_0H.Controls
                 this.ParentForm.ParentForm.smartFileCommunicationLog.Close();
                 this.ParentForm.ParentForm.smartFileCommunicationLog.Open(this.ParentForm.ParentForm.BufferSmartUart);
                 this.ParentForm.ParentForm.IsCommunicationLogOpen = true;
+                // The check log has no switch of its own; it follows this one, as data backup
+                // closes both.
+                this.ParentForm.ParentForm.smartFileCheckLog.Close();
+                this.ParentForm.ParentForm.smartFileCheckLog.Open(this.ParentForm.ParentForm.BufferSmartUart);
+                this.ParentForm.ParentForm.IsErrorLogOpen = true;
             }
             else
             {
                 this.ParentForm.ParentForm.smartFileCommunicationLog.Close();
                 this.ParentForm.ParentForm.IsCommunicationLogOpen = false;
+                this.ParentForm.ParentForm.smartFileCheckLog.Close();
+                this.ParentForm.ParentForm.IsErrorLogOpen = false;
             }
         }
 
