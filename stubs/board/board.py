@@ -23,7 +23,8 @@ Options: --device DEV (use an existing serial device instead of a pty), --script
 Input lines (stdin and --script), one item a line:
   weight JJ AAA W [ADC]   SR0 frame, lane A: judgment JJ (2 digits, DataStore.JudgmentStatus),
                           alarm AAA (3 hex), weight W (whole digits, padded to 5), ADC (5)
-  status WW W [AAA] [ADC] SN0 frame, lane A: weight status WW (DataStore.WeightStatus)
+  status WW W [AAA] [ADC] SN0 frame, lane A: weight status WW (DataStore.WeightStatus); SC0 in
+                          calibration mode (Csc), SF0 in the judgment mode (Csg)
   start | stop            CBS / CBT, as if the machine's own start/stop switch was pressed
   frame BODY              BODY with its correct checksum (any C/S/P/T frame)
   raw BODY                BODY with a wrong checksum
@@ -103,6 +104,7 @@ class Board:
         self.lock = threading.Lock()
         self.running = False
         self.data_id = 0
+        self.mode = "Csn"
         self.pending = {}                      # data id -> transfer count awaiting "Sr1" ack
         self.version = version
         self.mem = {a: "0" * n for a, n in BLOCKS.items()}
@@ -192,6 +194,7 @@ class Board:
         elif cmd == "Cbi00":
             self.send("CBI000")
         elif cmd.startswith("Cs"):   # mode change: echoed; the program stops on "Csm"/"Csc"
+            self.mode = cmd[:3]
             self.send(cmd + "0")
 
     def start(self, on):
@@ -215,7 +218,7 @@ class Board:
                 self.set_field("5302", off, 7, "%07d" % (int(self.field("5302", off, 7)) + 1))
         elif op == "status" and 2 <= len(a) <= 4:
             data = two(a[0]) + alarm(a[2] if len(a) > 2 else "000") + five(a[1]) + five(a[3] if len(a) > 3 else "0")
-            self.send_s("SN000", "A", data)
+            self.send_s({"Csc": "SC000", "Csg": "SF000"}.get(self.mode, "SN000"), "A", data)
         elif op in ("start", "stop") and not a:
             self.start(op == "start")
         elif op in ("frame", "raw") and a:

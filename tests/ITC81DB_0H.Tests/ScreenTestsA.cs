@@ -34,13 +34,13 @@ namespace ITC81DB_0H.Tests
                 board.WaitGot("Cbz00A");
                 host.Ui(() => Click(cal, "buttonStart_Click"));
                 board.WaitGot("Ccs00A");
-                board.Send(Status("05", 0));
+                board.Send("status 05 0");
                 host.WaitFor(() => Field<Control>(cal, "buttonBalance").Enabled && !Field<Control>(cal, "buttonStart").Enabled);
                 host.Ui(() => Click(cal, "buttonBalance_Click"));
                 board.WaitGot("Ccb00A");
-                board.Send(Status("04", 0));
+                board.Send("status 04 0");
                 host.WaitFor(() => Field<Control>(cal, "pictureBoxStep3").Visible);
-                board.Send(Status("06", 1500));
+                board.Send("status 06 1500");
                 host.WaitFor(() => Field<Control>(cal, "labelWeight").Text == "15.00" && Field<Control>(cal, "buttonStart").Enabled);
                 board.WaitGot("Pr000000003901", 2);
                 host.Ui(() => Click(cal, "buttonCancel_Click"));
@@ -264,8 +264,5 @@ namespace ITC81DB_0H.Tests
                 Assert.Equal("DialogFormMessage:OK", seen[0]);
             });
         }
-
-        /// <summary>The calibration weight frame SC0 (FormMain.ReceiveCommandSC0): status, alarm, weight, ADC.</summary>
-        private static string Status(string status, int weight) { return "frame SC000A0015" + status + "000" + weight.ToString("D5") + "00000"; }
     }
 }
