@@ -230,17 +230,26 @@ namespace ITC81DB_0H.Tests
         [Fact]
         public void WithLoginOnTheMenuOpensAfterALevelPasswordAndTheScreensFollowThatLevel()
         {
+            string folder;
             using (var host = new ProgramHost())
             {
+                folder = host.Folder;
                 FormMainDisplay display = host.Form.ChildFormMainDisplay;
+                Assert.True(host.Ui(() => Get<Control>(display.MainDisplayStart, "buttonOverRange").Enabled));
                 host.Ui(() => Click(Get<Control>(display, "buttonMenu")));
                 Assert.Equal(DataStore.UserGroup.Level4Developer, host.Form.CurrentSystemStatus.CurrentUser.Group);
-
                 host.Ui(() =>
                 {
-                    host.Form.smartForm.Show((int)ChildFormStore.ChildFormMainDisplay);
                     host.Form.SystemConfig1.IsLogin = true;
+                    host.Form.SaveSystemConfigurationFile1(host.Form.SystemConfig1);
                 });
+            }
+
+            // Booted with login on, the main display follows the logged-out user.
+            using (var host = new ProgramHost(folder))
+            {
+                FormMainDisplay display = host.Form.ChildFormMainDisplay;
+                Assert.False(host.Ui(() => Get<Control>(display.MainDisplayStart, "buttonOverRange").Enabled));
                 Answer<DialogFormPasswordKeyPad>(host, "1111", () => Click(Get<Control>(display, "buttonMenu")));
                 host.Ui(() =>
                 {

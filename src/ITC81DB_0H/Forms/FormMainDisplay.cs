@@ -96,7 +96,12 @@ namespace ITC81DB_0H.Forms
             CurrentMainDisplay = DataStore.MainDisplayStore.DisplayStartBarGraph;
             // The feedback screen belongs to the OPT1 option board.
             buttonFeedback.Enabled = MainDisplayFeedback.IsUsingFeedback();
+            // At boot the user is the one the Menu button would give without a password: every
+            // right with login off, logged out with login on; the run screen follows that level.
+            if (!ParentForm.SystemConfig1.IsLogin)
+                ParentForm.SetUser(DataStore.UserGroup.Level4Developer);
             ShowScreen(CurrentMainDisplay);
+            RefreshScreen(ParentForm.CurrentSystemStatus);
             ShowEquipmentStatus(ParentForm.CurrentSystemStatus.Equipment);
         }
         #endregion
