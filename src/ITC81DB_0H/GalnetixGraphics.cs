@@ -80,7 +80,19 @@ namespace ITC81DB_0H
 
             // A zero window handle gives the DC of the whole screen, which is handed back with
             // ReleaseDC rather than deleted.
-            IntPtr dc0 = GetDC(IntPtr.Zero);
+            IntPtr dc0;
+            try
+            {
+                dc0 = GetDC(IntPtr.Zero);
+            }
+            catch (DllNotFoundException)
+            {
+                // Two paths: the panel copies its screen through coredll; a machine without
+                // coredll (a desktop standing in for the panel) copies it through System.Drawing.
+                Bitmap screen = new Bitmap(screenWidth, screenHeight);
+                using (Graphics g = Graphics.FromImage(screen)) g.CopyFromScreen(0, 0, 0, 0, screen.Size);
+                return screen;
+            }
             IntPtr dc1 = CreateCompatibleDC(dc0);
             // Created from the screen DC rather than the memory DC so it takes the screen's colour
             // format; a fresh memory DC holds only a one-pixel monochrome bitmap.

@@ -26,7 +26,9 @@ namespace ITC81DB_0H
             try
             {
                 // Only exceptions that escape the form's message loop reach the handler below;
-                // Main returns after the handler finishes.
+                // Main returns after the handler finishes. An exception from an event handler is
+                // thrown on, so that it leaves the loop where the loop would otherwise go on (Mono).
+                Application.ThreadException += (sender, args) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(args.Exception).Throw();
                 Application.Run(new FormMain());
             }
             catch (Exception e)
