@@ -83,6 +83,23 @@ namespace ITC81DB_0H.Tests
         }
 
         [Fact]
+        public void CaptureOnSystemInformation3WritesAPictureOfTheScreenInTheBackupFolder()
+        {
+            using (var host = new ProgramHost())
+            {
+                host.Ui(() =>
+                {
+                    host.Form.smartForm.Show((int)ChildFormStore.ChildFormMenu);
+                    Menu(host).DisplayBottomInformation(DataStore.MenuBottomInformation.SystemInformation3);
+                    Click(Menu(host).CenterInforSystem3, "buttonCapture_Click");
+                });
+                string file = Path.Combine(host.Folder, "SD Card", "DataBackup", host.Form.SystemConfig1.SerialNumber + "_SystemInfo2.jpg");
+                using (var picture = Image.FromFile(file))
+                    Assert.Equal(Screen.PrimaryScreen.Bounds.Size, picture.Size);
+            }
+        }
+
+        [Fact]
         public void InitializeMainBoardAndLcdAsksFirstRestoresTheFlashFilesAndFinishesOnTheBoardsReply()
         {
             WithBoard((host, board) =>
@@ -117,17 +134,16 @@ namespace ITC81DB_0H.Tests
                 Assert.True(host.Ui(() => Menu(host).Enabled));
 
                 // 250 bytes: two full chunks and a last one of 50, with ETX bytes in the data. The
-                // screen finds the file by listing the folder and opens it as folder + name, which
-                // here are two places (backslash paths are plain names), so it is put in both.
+                // screen finds the file by listing the USB disk's UpdateFilesMain folder.
                 byte[] data = Enumerable.Range(0, 250).Select(i => (byte)(i % 7 == 3 ? 3 : 0x41 + i % 20)).ToArray();
-                Directory.CreateDirectory(@"하드 디스크\");
-                string folder = Directory.CreateDirectory(@"하드 디스크\UpdateFilesMain\").FullName;
-                File.WriteAllBytes(Path.Combine(folder, "itc81db_0h_main.int"), data);
-                File.WriteAllBytes(@"하드 디스크\UpdateFilesMain\itc81db_0h_main.int", data);
+                Directory.CreateDirectory("하드 디스크/UpdateFilesMain");
+                File.WriteAllBytes("하드 디스크/UpdateFilesMain/itc81db_0h_main.int", data);
                 host.Ui(() => Click(update, "buttonMainBoard_Click"));
-                board.WaitGot("Pw000001041651" + "0000");
-                board.WaitGot("Pw000001041651" + "0001");
-                board.WaitGot("Pw000000541651" + "0002");
+                // Each chunk carries the file's bytes as the board logs them (ETX as \x03).
+                Func<int, int, string> bytes = (from, count) => string.Concat(data.Skip(from).Take(count).Select(b => b == 3 ? "\\x03" : ((char)b).ToString()));
+                board.WaitGot("Pw000001041651" + "0000" + bytes(0, 100));
+                board.WaitGot("Pw000001041651" + "0001" + bytes(100, 100));
+                board.WaitGot("Pw000000541651" + "0002" + bytes(200, 50));
                 host.WaitFor(() => Field<Control>(update, "labelMessage1").Text == "프로그램 업데이트 완료");
                 Assert.Equal(100, host.Ui(() => Field<SmartX.SmartProgressBar>(update, "progressBarUpdate").Value));
                 Assert.Equal(new[] { "DialogFormYesNo:Yes", "DialogFormMessage:OK", "DialogFormYesNo:Yes", "DialogFormYesNo:Yes" }, seen);
@@ -221,10 +237,10 @@ namespace ITC81DB_0H.Tests
                 var seen = Answer(host, "OK", "OK");
                 host.Ui(() => Click(backup, "buttonBackup_Click"));
                 Assert.True(File.Exists(Path.Combine(main.PathDataBackupFolder, dataFile)));
-                Directory.CreateDirectory(@"하드 디스크\");
+                Directory.CreateDirectory("하드 디스크");
                 host.Ui(() => Click(backup, "buttonBackup_Click"));
                 Assert.Equal(2, seen.Count);
-                Assert.Equal("1,150.0", File.ReadAllText(@"하드 디스크\" + dataFile));
+                Assert.Equal("1,150.0", File.ReadAllText(Path.Combine("하드 디스크", dataFile)));
                 Assert.False(File.Exists(Path.Combine(main.PathDataBackupFolder, dataFile)));
                 Assert.Equal("0", host.Ui(() => Field<Control>(backup, "labelFileCount").Text));
             });

@@ -429,7 +429,7 @@ namespace ITC81DB_0H.Controls
                 {
                     // Listing the disk's folders serves as a presence check. If it throws, message
                     // 5 is shown and nothing is copied or deleted.
-                    DirectoryInfo DirData2 = new DirectoryInfo("하드 디스크\\");
+                    DirectoryInfo DirData2 = new DirectoryInfo("하드 디스크/");
                     DirectoryInfo[] DataList2 = DirData2.GetDirectories();
                 }
                 catch
@@ -442,7 +442,7 @@ namespace ITC81DB_0H.Controls
 
                 try
                 {
-                    sharePath = "하드 디스크\\";
+                    sharePath = "하드 디스크/";
 
                     FileInfo[] fileInfos = DirData.GetFiles();
 

@@ -83,10 +83,10 @@ namespace ITC81DB_0H.Controls
             UpdateCheck Result = UpdateCheck.Fail;
 
             //USB디스크와 업데이트 폴더가 존재하는지 체크
-            if (Directory.Exists("Hard Disk\\")) USBPath = "Hard Disk\\";
-            else if (Directory.Exists("하드 디스크\\")) USBPath = "하드 디스크\\";
-            else USBPath = "하드 디스크\\";
-            UpdateFilePath = USBPath + "UpdateFiles\\";
+            if (Directory.Exists("Hard Disk/")) USBPath = "Hard Disk/";
+            else if (Directory.Exists("하드 디스크/")) USBPath = "하드 디스크/";
+            else USBPath = "하드 디스크/";
+            UpdateFilePath = USBPath + "UpdateFiles/";
 
             DirectoryInfo Up_USBDrive = new DirectoryInfo(USBPath);
             DirectoryInfo dirInfo = new DirectoryInfo(UpdateFilePath);
@@ -131,10 +131,10 @@ namespace ITC81DB_0H.Controls
             if (result == DialogResult.Yes)
             {
                 //USB디스크와 업데이트 폴더가 존재하는지 체크
-                if (Directory.Exists("Hard Disk\\")) USBPath = "Hard Disk\\";
-                else if (Directory.Exists("하드 디스크\\")) USBPath = "하드 디스크\\";
-                else USBPath = "하드 디스크\\";
-                UpdateFilePath = USBPath + "UpdateFilesMain\\";
+                if (Directory.Exists("Hard Disk/")) USBPath = "Hard Disk/";
+                else if (Directory.Exists("하드 디스크/")) USBPath = "하드 디스크/";
+                else USBPath = "하드 디스크/";
+                UpdateFilePath = USBPath + "UpdateFilesMain/";
 
                 DirectoryInfo Up_USBDrive = new DirectoryInfo(USBPath);
                 DirectoryInfo dirInfo = new DirectoryInfo(UpdateFilePath);
@@ -243,8 +243,8 @@ namespace ITC81DB_0H.Controls
             bool IsCheckFlag = false;
             // The program's own folder: CodeBase is a file:// URI off Windows CE, Location a path.
             OldFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar;
-            if (OldFilePath.StartsWith("\\F")) RemoveFolderPath = "Flash Disk\\RemoveFile\\";
-            else RemoveFolderPath = "SD Card\\RemoveFile\\";
+            if (OldFilePath.StartsWith("\\F")) RemoveFolderPath = "Flash Disk/RemoveFile/";
+            else RemoveFolderPath = "SD Card/RemoveFile/";
 
             FileInfo[] OldFile;
             DirectoryInfo Up_OldFile = new DirectoryInfo(OldFilePath);
