@@ -111,7 +111,9 @@ namespace SmartX
             while (running && p.IsOpen)
             {
                 int n = 0;
-                try { n = p.Read(buf, 0, buf.Length); }
+                // Read waits ReadTimeout and then throws; 0 at once means the other end hung up
+                // (a pseudo terminal whose peer closed), so wait as after an error, not spin.
+                try { n = p.Read(buf, 0, buf.Length); if (n == 0) Thread.Sleep(50); }
                 catch (TimeoutException) { }
                 catch (Exception)
                 {
