@@ -296,7 +296,7 @@ namespace ITC81DB_0H
         public int Feedback;
         public int InitDirection;
         public int OperDirection;
-        public int DummyInt16;
+        public int SelectOperMode;
         public int DummyInt17;
         public int DummyInt18;
         public int DummyInt19;
