@@ -36,7 +36,7 @@ namespace ITC81DB_0H
         /// 設定がリセットされても、現在の値が保管されるようにする場合は、拡張ショートカット「ES」コマンド 、「ESP」に続けてください。
         /// 設定状態で、拡張ショートカット「ES」コマンド、「ESP」を実行すると、現在の設定が保管されます。
         /// </summary>
-        public static byte[] SavePermanently = new byte[] { 0x45,  0x20, 0x50, 0x0D, 0x0A };
+        public static byte[] SavePermanently = new byte[] { 0x45,  0x53, 0x50, 0x0D, 0x0A };
 
         /// <summary>
         /// バーコードリーダにデータを格納するキュー
