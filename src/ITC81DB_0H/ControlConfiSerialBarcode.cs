@@ -515,7 +515,15 @@ namespace ITC81DB_0H
 			else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
 			{
 				// Czech keeps the designer texts and images, and the reading conditions list gets
-				// no items here.
+				// the English names.
+				this.comboBoxReadingConditions.SelectedIndexChanged -= new System.EventHandler(this.comboBoxReadingConditions_SelectedIndexChanged);
+				this.comboBoxReadingConditions.Items.Clear();
+				this.comboBoxReadingConditions.Items.Add("Standard");
+				this.comboBoxReadingConditions.Items.Add("Cartons");
+				this.comboBoxReadingConditions.Items.Add("Low Contrast");
+				this.comboBoxReadingConditions.Items.Add("High Skew Angles");
+				this.comboBoxReadingConditions.SelectedIndex = 0;
+				this.comboBoxReadingConditions.SelectedIndexChanged += new System.EventHandler(this.comboBoxReadingConditions_SelectedIndexChanged);
 				return;
 			}
 			else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
@@ -819,7 +827,7 @@ namespace ITC81DB_0H
 					break;
 				case BarcodeShortCut.Frequency://5364
 					this.comboBoxFrequency.SelectedIndexChanged -= new System.EventHandler(this.comboBoxFrequency_SelectedIndexChanged);
-					double dValue = int.Parse(value) / 10;
+					double dValue = int.Parse(value) / 10.0;
 					this.comboBoxFrequency.SelectedItem = dValue.ToString();
 					this.comboBoxFrequency.SelectedIndexChanged += new System.EventHandler(this.comboBoxFrequency_SelectedIndexChanged);
 					GettingBarcodeValue(BarcodeShortCut.ReadingPhaseTimeout);
