@@ -485,6 +485,8 @@ namespace ITC81DB_0H
                     string temp = "";
 
                     ParentForm.ParentForm.CurrentSystemParameter2.OPT1OverRange = standardStr.Replace(".", "");
+                    ParentForm.ParentForm.CurrentFeedbackItem.OverRangeDeviation = CaculateDeviation(
+                        ParentForm.ParentForm.CurrentSystemParameter2.OPT1OverRangeInt);
 
                     //if has plus, delete it.
                     if (dialogNumKeyPad.StringValue.Contains('+'))
@@ -550,6 +552,8 @@ namespace ITC81DB_0H
                 {
                     //20211020: Update - Limit Minus
                     ParentForm.ParentForm.CurrentSystemParameter2.OPT1UnderRange = standardStr.Replace(".", "");
+                    ParentForm.ParentForm.CurrentFeedbackItem.UnderRangeDeviation = CaculateDeviation(
+                        ParentForm.ParentForm.CurrentSystemParameter2.OPT1UnderRangeInt);
                     // A zero entry is shown as a minus sign followed by zero formatted to
                     // DecimalPlaces, so the lower deviation keeps its minus sign. Other entries
                     // are shown as typed.
