@@ -278,10 +278,10 @@ namespace ITC81DB_0H.Controls
         }
 
         /// <summary>
-        /// Copies file to fileName and retries on any failure with a numeric suffix that goes in
+        /// Copies file to fileName and retries on a name clash with a numeric suffix that goes in
         /// front of the last four characters. For example, "log.txt" becomes "log_1.txt", then
-        /// "log_2.txt". It returns only after some CopyTo has succeeded, and FileIndex is back at 0
-        /// for the next file.
+        /// "log_2.txt". It returns after some CopyTo has succeeded or throws on another failure,
+        /// and either way FileIndex is back at 0 for the next file.
         /// </summary>
         private void FileCopy(FileInfo file, string fileName)
         {
@@ -300,8 +300,14 @@ namespace ITC81DB_0H.Controls
             }
             catch
             {
-                // Any exception counts as a name clash here. The suffix grows by one and the copy
-                // is tried again.
+                // Only an existing target counts as a name clash. Then the suffix grows by one and
+                // the copy is tried again; any other failure is passed to the caller.
+                string target = (FileIndex == 0) ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString());
+                if (!File.Exists(target))
+                {
+                    FileIndex = 0;
+                    throw;
+                }
                 FileIndex++;
                 FileCopy(file, fileName);                
             }
