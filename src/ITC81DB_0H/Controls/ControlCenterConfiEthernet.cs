@@ -161,7 +161,16 @@ namespace ITC81DB_0H.Controls
                 comboBoxEthernetOpMode.SelectedIndexChanged += new EventHandler(comboBoxEthernetOpMode_SelectedIndexChanged);
 
             }
-            else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech) { }
+            else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
+            {
+                comboBoxEthernetOpMode.Items.Clear();
+                comboBoxEthernetOpMode.SelectedIndexChanged -= new EventHandler(comboBoxEthernetOpMode_SelectedIndexChanged);
+                comboBoxEthernetOpMode.Items.Add("None");
+                comboBoxEthernetOpMode.Items.Add("Server");
+                comboBoxEthernetOpMode.Items.Add("Client");
+                comboBoxEthernetOpMode.SelectedIndex = 0;
+                comboBoxEthernetOpMode.SelectedIndexChanged += new EventHandler(comboBoxEthernetOpMode_SelectedIndexChanged);
+            }
             else if (ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
                 smartGroupBox1.Image = new Bitmap(DllImage.GetImage(Class1.ButtonImages.ButtonCommunicationContainer_ru));
