@@ -656,7 +656,7 @@ namespace ITC81DB_0H.Controls
         {
             Class1 images = new Class1();
             this.ParentForm.DisplayTitleRoot(this.ParentForm.ParentForm.CurrentSystemStatus);
-            if (this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English)
+            if (this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English || this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             {
                 this.labelTitleCommunicationLog.Text = "Log";
                 this.labelTitleEquipmentType.Text = "Equipment Type";
