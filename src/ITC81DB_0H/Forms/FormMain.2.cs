@@ -861,8 +861,11 @@ namespace ITC81DB_0H.Forms
                             }
                             // Runs after both counters are updated, so right after an alarm the
                             // labels show 0.
-                            ChildFormMainDisplay.MainDisplayWeightBigScreen.UpdateAlarmLabelDisplay(CountingOutput1Count, CountingOutput2Count);
-                            ChildFormMainDisplay.MainDisplayWeightSmall.UpdateAlarmLabelDisplay(CountingOutput1Count, CountingOutput2Count);
+                            if (ChildFormMainDisplay != null)
+                            {
+                                ChildFormMainDisplay.MainDisplayWeightBigScreen.UpdateAlarmLabelDisplay(CountingOutput1Count, CountingOutput2Count);
+                                ChildFormMainDisplay.MainDisplayWeightSmall.UpdateAlarmLabelDisplay(CountingOutput1Count, CountingOutput2Count);
+                            }
                             // Barcode handling, backup and the distribution run only while the
                             // main display is current. A result that arrives on any other display
                             // is neither backed up nor added to the distribution.
