@@ -816,8 +816,8 @@ namespace ITC81DB_0H.Forms
             {
                 // Only Pass produces a frame: STX, "U", "K", LF, four weight characters, ETX. The
                 // weight is the first four characters of the trimmed WeightString, so "12.50"
-                // gives "12.5". Trimmed text shorter than four characters makes Substring throw
-                // ArgumentOutOfRangeException.
+                // gives "12.5". Trimmed text shorter than four characters is first right-aligned
+                // with spaces to four characters.
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
                 sb.Append(SerialData.STX);
@@ -826,7 +826,7 @@ namespace ITC81DB_0H.Forms
                 sb.Append((char)0x0A);  //LF
 
                 //重量值
-                string data = weight.WeightString.Trim().Substring(0, 4);
+                string data = weight.WeightString.Trim().PadLeft(4).Substring(0, 4);
                 if (data.Trim() == "")
                     data = "   0";
                 sb.Append(data);
