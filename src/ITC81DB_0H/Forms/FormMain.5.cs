@@ -859,7 +859,7 @@ namespace ITC81DB_0H.Forms
                 SIS2.DummyString4 = "0";
                 SIS2.DummyString5 = "0";
 
-                this.smartFileIO.WriteStructure_Begin(SIS2);
+                this.smartFileIO.WriteStructure_Begin(SIS2, i);
             }
             this.smartFileIO.WriteStructure_End();
             this.smartFileIO.Close();
