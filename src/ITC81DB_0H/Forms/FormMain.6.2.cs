@@ -748,8 +748,8 @@ namespace ITC81DB_0H.Forms
                 sResult.Append((char)DataStore.CharValue.LF);
 
                 // Only the first four characters of the trimmed weight text are sent. Text shorter
-                // than four characters makes Substring throw.
-                string weightStr = weight.WeightString.Trim().Substring(0, 4);
+                // than four characters is right-aligned to four.
+                string weightStr = weight.WeightString.Trim().PadLeft(4).Substring(0, 4);
                 if (weightStr.Trim() == "")
                     weightStr = "   0";
                 sResult.Append(weightStr);
@@ -1046,8 +1046,8 @@ namespace ITC81DB_0H.Forms
         /// <returns></returns>
         public Byte[] WeightData9028(WeightData weight)
         {
-            // Only bytes 0-10 are filled. Byte 11 stays 0 and is included in the checksum input.
-            Byte[] sImajeCommand = new Byte[12];
+            // The frame is bytes 0-10, with the checksum in byte 10.
+            Byte[] sImajeCommand = new Byte[11];
             Byte[] sWeight = new Byte[5];
             sImajeCommand[0] = 0x99;
             sImajeCommand[1] = 0x00;
