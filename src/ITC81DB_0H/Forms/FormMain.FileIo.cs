@@ -197,6 +197,11 @@ namespace ITC81DB_0H.Forms
 				SystemConfig2.MarkoprintDateSettingCOM1 = structSystemConfig2.MarkoprintDateSettingCOM1;
 				SystemConfig2.MarkoprintDateSettingCOM3 = structSystemConfig2.MarkoprintDateSettingCOM3;
 				SystemConfig2.MarkoprintDateSettingCOM4 = structSystemConfig2.MarkoprintDateSettingCOM4;
+				SystemConfig2.MarkoprintLineNumberEthernet = structSystemConfig2.MarkoprintLineNumberEthernet;
+				SystemConfig2.DraviriaRoomNumberEthernet = structSystemConfig2.DraviriaRoomNumberEthernet;
+				SystemConfig2.MarkoprintDateSettingEthernet = structSystemConfig2.MarkoprintDateSettingEthernet;
+				SystemConfig2.IsMarkoprintTodaytDatePrintEthernet = structSystemConfig2.IsMarkoprintTodaytDatePrintEthernet;
+				SystemConfig2.IsMarkoprintDatePrintEthernet = structSystemConfig2.IsMarkoprintDatePrintEthernet;
 				
 				SystemConfig2.IsGroup1UsingRandomMode = structSystemConfig2.IsGroup1UsingRandomMode;
 				SystemConfig2.IsGroup2UsingRandomMode = structSystemConfig2.IsGroup2UsingRandomMode;
