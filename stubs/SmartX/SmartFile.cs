@@ -20,7 +20,6 @@ namespace SmartX
 
         private FileStream stream;
         private byte[] allBuffer;
-        private int sequentialIndex;
 
         /// <summary>Path of the file, used as given.</summary>
         public string FilePathName { get; set; }
@@ -48,7 +47,6 @@ namespace SmartX
                 Console.Error.WriteLine("SmartX: cannot open file '" + path + "': " + ex.Message);
                 stream = null;
             }
-            sequentialIndex = 0;
             allBuffer = null;
         }
 
@@ -76,20 +74,11 @@ namespace SmartX
         public void WriteStructure_Begin(object structure, int index)
         {
             WriteRecord(structure, index);
-            sequentialIndex = index + 1;
-        }
-
-        /// <summary>Writes the next record of a batch (indices 0, 1, 2, ... from Open or the last End).</summary>
-        public void WriteStructure_Begin(object structure)
-        {
-            WriteRecord(structure, sequentialIndex);
-            sequentialIndex++;
         }
 
         public void WriteStructure_End()
         {
             stream?.Flush();
-            sequentialIndex = 0;
         }
 
         /// <summary>Reads record 'index' of the given struct type (throws when it is not in the file).</summary>
@@ -174,7 +163,6 @@ namespace SmartX
         public void WriteString_End()
         {
             stream?.Flush();
-            sequentialIndex = 0;
         }
 
         // ---- helpers ----

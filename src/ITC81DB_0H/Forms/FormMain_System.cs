@@ -908,7 +908,7 @@ namespace ITC81DB_0H.Forms
                 WriteData.DummyString5 = "0";
 
                 //SDJ書き込み
-                this.smartFileIO.WriteStructure_Begin(WriteData);
+                this.smartFileIO.WriteStructure_Begin(WriteData, index);
             }
 
             // End completes the buffered records and must come before Close.
