@@ -68,7 +68,7 @@ namespace ITC81DB_0H
         /// <summary>
         /// 706:Angle Division
         /// </summary>
-        public static readonly int AngleDivision = 0x2B2;
+        public static readonly int AngleDivision = 0x2C2;
 
     }
 }
