@@ -225,9 +225,9 @@ namespace ITC81DB_0H
                 // 1000, so the kilogram figure is truncated. For example 12345.6 becomes "12346"
                 // and then 12.
                 strUnderSumWeight = string.Format("{0:f0}", this.UnderSumWeight);
-                // int.Parse throws once the rounded sum exceeds int.MaxValue, or if the current
-                // culture's number format makes the "f0" text unparsable.
-                strUnderSumWeightKG = string.Format("{0}", int.Parse(strUnderSumWeight) / 1000);
+                // long.Parse throws if the current culture's number format makes the "f0" text
+                // unparsable.
+                strUnderSumWeightKG = string.Format("{0}", long.Parse(strUnderSumWeight) / 1000);
           
                 return strUnderSumWeightKG;
             }
@@ -299,7 +299,7 @@ namespace ITC81DB_0H
                 // Rounded to a whole unit and then truncated to thousands, so 2999.4 gives "2" and
                 // 2999.6 gives "3".
                 strPassSumWeight = string.Format("{0:f0}", this.PassSumWeight);
-                strPassSumWeightKG = string.Format("{0}", int.Parse(strPassSumWeight) / 1000);
+                strPassSumWeightKG = string.Format("{0}", long.Parse(strPassSumWeight) / 1000);
           
                 return strPassSumWeightKG;
             }
@@ -369,7 +369,7 @@ namespace ITC81DB_0H
                 string strOverSumWeightKG = "";
                 // Rounded and then truncated to thousands, the same way as UnderSumWeightKG.
                 strOverSumWeight = string.Format("{0:f0}", this.OverSumWeight);
-                strOverSumWeightKG = string.Format("{0}", int.Parse(strOverSumWeight) / 1000);
+                strOverSumWeightKG = string.Format("{0}", long.Parse(strOverSumWeight) / 1000);
           
                 return strOverSumWeightKG;
             }
