@@ -532,6 +532,8 @@ namespace ITC81DB_0H
                 textBoxMarkoprint.Text = ParentForm.ParentForm.SystemConfig2.MarkoprintDateSettingCOM4;
             }
 
+            buttonMarkoprintInput.Enabled = !checkBoxTodayDate.Checked;
+
             //이벤트 추가
             radioButtonLine1.Click += new EventHandler(radioButtonLine_Click);
             radioButtonLine2.Click += new EventHandler(radioButtonLine_Click);
