@@ -19,7 +19,8 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         private DataStore.Step3 InitializeStep;
         /// <summary>
-        /// Counts timer ticks during a main-board reset. It is reset only in DefaultSetting.
+        /// Counts timer ticks during a main-board reset. It is reset in DefaultSetting and when a
+        /// main-board reset starts.
         /// </summary>
         private int FlagTimeout;
         /// <summary>
@@ -192,6 +193,7 @@ namespace ITC81DB_0H.Controls
             if (result == DialogResult.Yes)
             {
                 // Enabled before the command is sent, so the 5 s timeout also covers the send.
+                FlagTimeout = 0;
                 timer.Enabled = true;
                 progressBarInitialize.Value = 0;
                 InitializeStep = DataStore.Step3.Step2;
@@ -254,6 +256,7 @@ namespace ITC81DB_0H.Controls
                 DeleteCounterFile();
 
                 progressBarInitialize.Value += 15;
+                FlagTimeout = 0;
                 timer.Enabled = true;
                 ParentForm.ParentForm.TransferData(CommunicationCommand.Initialization, CommunicationID.MainBoard);
             }
