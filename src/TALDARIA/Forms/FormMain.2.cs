@@ -452,10 +452,9 @@ namespace ITC81DB_0H.Forms
             tmpTotalProgressBar = datas.Length / 100;
             
 
-            // With 100 bytes or more, only the first 100 go out. A shorter rest is sent whole and
-            // marked as the last chunk. A rest of exactly 100 bytes gives a count of 1, so it is
-            // sent but not marked last.
-            if (tmpTotalProgressBar != 0)
+            // With more than 100 bytes, only the first 100 go out. A rest of 100 bytes or fewer is
+            // sent whole and marked as the last chunk.
+            if (datas.Length > 100)
             {
                 UpdateForMain.SendData = new byte[100];
 
