@@ -557,9 +557,9 @@ namespace ITC81DB_0H.Forms
             for (int i = 0; i < 1000; ++i)
             {
               CollectionWeightData[i].Weight = 0;
-              // Entry 0's TotalCount decides for all 1000 entries, so start times reset only when
-              // the counters were cleared. A restart after a stop keeps the earlier start time.
-              if (CollectionWeightData[0].TotalCount == 0)
+              // Each entry's own TotalCount decides, so its start time resets only when its
+              // counter was cleared. A restart after a stop keeps the earlier start time.
+              if (CollectionWeightData[i].TotalCount == 0)
                 CollectionWeightData[i].StartTime = DateTime.Now;
             }
             SaveCounterFile(CollectionWeightData);
