@@ -144,14 +144,14 @@ namespace TALDARIA.Forms
 
         private void DelegateTransferData(byte[] data)
         {
-            TransferDataCollbaack d = new TransferDataCollbaack(EthernetSendMessage);
-            this.Invoke(d, data);
+            MethodInvoker d = delegate { EthernetSendMessage(data); };
+            this.Invoke(d);
         }
 
         private void DelegateTransferData(byte data)
         {
-            TransferDataCollbaack d = new TransferDataCollbaack(EthernetSendMessage);
-            this.Invoke(d, data);
+            MethodInvoker d = delegate { EthernetSendMessage(data); };
+            this.Invoke(d);
         }
 
         public void EthernetSendMessage(string msg)
@@ -174,8 +174,9 @@ namespace TALDARIA.Forms
         {
             try
             {
-                EthernetStmWriter.WriteLine(msg);
                 EthernetStmWriter.Flush();
+                EthernetStmWriter.BaseStream.Write(msg, 0, msg.Length);
+                EthernetStmWriter.BaseStream.Flush();
             }
             catch
             {
