@@ -1297,7 +1297,7 @@ namespace TALDARIA.Forms
         {
             byte[] sendData = new byte[TotalBytes];
 
-            if (datas.RequestDatas.iSlave == smartModbusSlave1.SlaveAddress)
+            if (datas.RequestDatas.iSlave == smartModbusSlave3.SlaveAddress)
             {
                 sendData = MakeData();
 
