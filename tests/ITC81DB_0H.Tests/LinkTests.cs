@@ -213,7 +213,7 @@ namespace ITC81DB_0H.Tests
                 Assert.Equal(Sum(Bytes(0, 0xE8, 0, 8, 1, 0, 5, "12.34", 0), 11), m.WeightData9410_OPT1(pass));
                 Assert.Equal(Sum(Bytes(0, 0xE8, 0, 8, 1, 0, 5, "   12", 0), 11), m.WeightData9410_OPT3(pass));
                 Assert.Equal(Sum(Bytes(0, 0x98, 0, 2, 0, 2, 0), 5), m.RoomChange9028(2));
-                Assert.Equal(Sum(Bytes(12, 0x99, 0, 7, 0x12, "   12", 0x12, 0), 10), m.WeightData9028(pass));
+                Assert.Equal(Sum(Bytes(0, 0x99, 0, 7, 0x12, "   12", 0x12, 0), 10), m.WeightData9028(pass));
                 Assert.Equal("\u0006", m.SendChar(DataStore.CharValue.ACK));
             });
         }

@@ -314,7 +314,7 @@ namespace ITC81DB_0H.Forms
             // Weighing Value converted into a character
             int iChar = 0;
             string value = "";                               // weighting
-            byte[] buffer = new byte[12];
+            byte[] buffer = new byte[11];
             byte[] byteValue_WT = new byte[5];
 
             // respond word
@@ -343,8 +343,7 @@ namespace ITC81DB_0H.Forms
 
             // Checksum
             buffer[10] = 0;
-            // Byte 10 is zeroed above before the whole 12-byte buffer is checksummed. Byte 11 is
-            // never written and stays zero.
+            // Byte 10 is zeroed above before the whole 11-byte buffer is checksummed.
             buffer[10] = Helper.ChecksumCalculator(buffer);
 
             return buffer;
