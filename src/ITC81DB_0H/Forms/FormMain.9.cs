@@ -72,6 +72,11 @@ namespace ITC81DB_0H.Forms
 				this.SystemConfig2.MarkoprintDateSettingCOM1 = structSystemConfigurationItem2.MarkoprintDateSettingCOM1;
 				this.SystemConfig2.MarkoprintDateSettingCOM3 = structSystemConfigurationItem2.MarkoprintDateSettingCOM3;
 				this.SystemConfig2.MarkoprintDateSettingCOM4 = structSystemConfigurationItem2.MarkoprintDateSettingCOM4;
+				this.SystemConfig2.MarkoprintLineNumberEthernet = structSystemConfigurationItem2.MarkoprintLineNumberEthernet;
+				this.SystemConfig2.DraviriaRoomNumberEthernet = structSystemConfigurationItem2.DraviriaRoomNumberEthernet;
+				this.SystemConfig2.MarkoprintDateSettingEthernet = structSystemConfigurationItem2.MarkoprintDateSettingEthernet;
+				this.SystemConfig2.IsMarkoprintTodaytDatePrintEthernet = structSystemConfigurationItem2.IsMarkoprintTodaytDatePrintEthernet;
+				this.SystemConfig2.IsMarkoprintDatePrintEthernet = structSystemConfigurationItem2.IsMarkoprintDatePrintEthernet;
 				this.SystemConfig2.IsGroup1UsingRandomMode = structSystemConfigurationItem2.IsGroup1UsingRandomMode;
 				this.SystemConfig2.IsGroup2UsingRandomMode = structSystemConfigurationItem2.IsGroup2UsingRandomMode;
 				this.SystemConfig2.IsGroup3UsingRandomMode = structSystemConfigurationItem2.IsGroup3UsingRandomMode;
