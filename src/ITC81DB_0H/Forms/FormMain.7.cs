@@ -215,8 +215,8 @@ namespace ITC81DB_0H.Forms
         }
 
         /// <summary>
-        /// Gives the same reply as smartModbusSlave1_OnReadHoldingRegisters, and also checks
-        /// against smartModbusSlave1.SlaveAddress.
+        /// Gives the same reply as smartModbusSlave1_OnReadHoldingRegisters, for the address of
+        /// smartModbusSlave3.
         /// </summary>
         private void smartModbusSlave3_OnReadHoldingRegisters(SmartModbusSlave.READHOLDINGREGISTERS datas)
         {
@@ -224,7 +224,7 @@ namespace ITC81DB_0H.Forms
             byte[] chData = new byte[TotalBytes];
 
             //Determine the remote station and local station
-            if (datas.RequestDatas.iSlave == smartModbusSlave1.SlaveAddress)
+            if (datas.RequestDatas.iSlave == smartModbusSlave3.SlaveAddress)
             {
                 bufData = Transfer_22_Modbus(); // transfer M22 data
                 datas.ResponDatas.chDatas = bufData;
@@ -235,8 +235,8 @@ namespace ITC81DB_0H.Forms
         }
 
         /// <summary>
-        /// Gives the same reply as smartModbusSlave1_OnReadHoldingRegisters, and also checks
-        /// against smartModbusSlave1.SlaveAddress.
+        /// Gives the same reply as smartModbusSlave1_OnReadHoldingRegisters, for the address of
+        /// smartModbusSlave4.
         /// </summary>
         private void smartModbusSlave4_OnReadHoldingRegisters(SmartModbusSlave.READHOLDINGREGISTERS datas)
         {
@@ -244,7 +244,7 @@ namespace ITC81DB_0H.Forms
             byte[] chData = new byte[TotalBytes];
 
             //Determine the remote station and local station
-            if (datas.RequestDatas.iSlave == smartModbusSlave1.SlaveAddress)
+            if (datas.RequestDatas.iSlave == smartModbusSlave4.SlaveAddress)
             {
                 bufData = Transfer_22_Modbus(); // transfer M22 data
                 datas.ResponDatas.chDatas = bufData;
