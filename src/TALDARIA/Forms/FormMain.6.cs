@@ -308,10 +308,9 @@ namespace TALDARIA.Forms
                             for (int i = 0; i < 1000; i++)
                             {
                                 this.CollectionWeightData[i].Weight = 0;
-                                // Start times are reset only when slot 0 has no count, and slot
-                                // 0's TotalCount decides for every slot. Weight is cleared on
-                                // every start.
-                                if (CollectionWeightData[0].TotalCount == 0)
+                                // Each slot's start time is reset only when that slot has no
+                                // count. Weight is cleared on every start.
+                                if (CollectionWeightData[i].TotalCount == 0)
                                 {
                                     this.CollectionWeightData[i].StartTime = DateTime.Now;
                                 }                                
