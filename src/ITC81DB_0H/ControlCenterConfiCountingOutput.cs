@@ -68,7 +68,7 @@ namespace ITC81DB_0H
             // In every language the five entries must be added in the same order: none, pass, NG,
             // over, under. The stored mode is the list index (for example, Over is 3), not the
             // text.
-            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English)
+            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English || ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
                 this.smartGroupBox1.Image = new Bitmap(m_cClass.GetImage(ITC81DB_0H_ImageDll.Class1.ButtonImages.ConfCounterOutput_English));
                 comboBoxCountingOutput1Mode.Items.Add("None");

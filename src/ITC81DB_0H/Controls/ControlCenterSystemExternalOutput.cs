@@ -431,7 +431,7 @@ namespace ITC81DB_0H.Controls {
         public void InitializeDesign()
         {
             Class1 oLanguageImages = new Class1();
-            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English)
+            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English || ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
                 // The group box background comes from a language-specific image. new Bitmap gives
                 // the group box a bitmap of its own, made from whatever GetImage returns.

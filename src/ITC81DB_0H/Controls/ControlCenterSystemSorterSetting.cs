@@ -51,7 +51,7 @@ namespace ITC81DB_0H.Controls
             string text;
             Class1 C_ImageResource = new Class1();
 
-            if(ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English)
+            if(ParentForm.ParentForm.SystemConfig1.Language == LanguageID.English || ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
             {
                 smartGroupBox1.Image = new Bitmap(C_ImageResource.GetImage(Class1.ButtonImages.Left_Right_Image_Balance));
 

@@ -45,7 +45,7 @@ namespace ITC81DB_0H.Controls
 
             // Any language not matched below falls to the last branch, which uses the Korean texts
             // also set in the designer.
-            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English)
+            if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.English || ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
             {
                 buttonBypassDirection.DownImage = new System.Drawing.Bitmap((Image)imgCode.GetImage((ITC81DB_0H_ImageDll.Class1.ButtonImages)656));
                 buttonBypassDirection.UpImage = new System.Drawing.Bitmap((Image)imgCode.GetImage((ITC81DB_0H_ImageDll.Class1.ButtonImages)657));
