@@ -92,11 +92,8 @@ namespace ITC81DB_0H.Tests
                     main.SaveSystemConfigurationFile2(config2);
                     main.SystemConfig2 = Other(config2);
                     main.LoadSystemConfigurationFile2();
-                    // Not in system2.cfg: the Modbus, barcode and local-port settings. The Ethernet printer
-                    // settings are written but not read back (no screen sets them).
-                    mismatches.AddRange(Compare(config2, main.SystemConfig2, "ModbusRTU", "Barcode", "EthernetLocalPort",
-                        "DraviriaRoomNumberEthernet", "MarkoprintLineNumberEthernet", "IsMarkoprintDatePrintEthernet",
-                        "IsMarkoprintTodaytDatePrintEthernet", "MarkoprintDateSettingEthernet"));
+                    // Not in system2.cfg: the Modbus, barcode and local-port settings.
+                    mismatches.AddRange(Compare(config2, main.SystemConfig2, "ModbusRTU", "Barcode", "EthernetLocalPort"));
 
                     var p1 = Filled<SystemParameter1>(0); var l1 = Other(p1);
                     main.SaveSystemParameter1File(p1); main.LoadSystemParameter1File(ref l1);

@@ -189,6 +189,9 @@ namespace ITC81DB_0H.Tests
                 Assert.Equal("\u0002\u00101 12.34\u0003", Call(m, "Transfer_9_Draviria", pass, DataStore.SerialCOM.COM1));
                 Assert.Equal("", Call(m, "Transfer_9_Draviria", over, DataStore.SerialCOM.COM1));
                 Assert.Equal("\u0002UK\n0123\u0003", Call(m, "Transfer_13_Marking_VJ1510", pass));
+                pass.WeightString = "   12";
+                Assert.Equal("\u0002UK\n  12\u0003", Call(m, "Transfer_13_Marking_VJ1510", pass));
+                pass.WeightString = "01234";
                 Assert.Equal("\u0002J0, 12.34\r\u0004", Call(m, "Transfer_18_HP200", pass, 1));
                 Assert.Equal("\u0002J0,      \r\u0004", Call(m, "Transfer_18_HP200", over, 1));
                 Assert.Equal("\u0002Z\u0004", Call(m, "Transfer_18_HP200", pass, 2));
@@ -278,10 +281,11 @@ namespace ITC81DB_0H.Tests
         }
 
         [Fact]
-        public void AModbusMasterOnCom1ReadsTheCurrentWeightData()
+        public void AModbusMasterOnCom1OrCom3ReadsTheCurrentWeightDataAtThatPortsSlaveAddress()
         {
             using (var board = new Board())
             using (var com1 = new Pty("modbus"))
+            using (var com3 = new Pty("modbus3"))
             {
                 WithProgram(host =>
                 {
@@ -301,7 +305,16 @@ namespace ITC81DB_0H.Tests
                     Assert.Equal(12.34f, BitConverter.ToSingle(reply.Skip(3 + 42).Take(4).Reverse().ToArray(), 0));
                     Assert.Equal(new byte[] { 0, 0, 0, 1 }, reply.Skip(3 + 20).Take(4));
                     Assert.Equal(new byte[] { 0, 1 }, reply.Skip(3 + 40).Take(2));
-                }, null, ("COM2", board.Path), ("COM1", com1.Path));
+
+                    // Modbus RTU slave on COM3 with its own slave ID.
+                    host.Ui(() =>
+                    {
+                        host.Form.SystemConfig2.ModbusRTUSlaveIDCOM3 = 2;
+                        SetSerialMode(host.Form, DataStore.MenuBottomConfiguration.SerialCOM3, 22);
+                    });
+                    com3.Write(WithCrc(0x02, 0x03, 0x00, 0x00, 0x00, 0x18));
+                    Assert.Equal(new byte[] { 0x02, 0x03, 48 }, com3.Read(53).Take(3));
+                }, null, ("COM2", board.Path), ("COM1", com1.Path), ("COM3", com3.Path));
             }
         }
 

@@ -228,6 +228,15 @@ namespace ITC81DB_0H.Tests
                     Assert.Equal("7", parameter.OPT1SamplingCount);
                     Assert.Equal("2500", parameter.OPT1OverRange);
                 });
+                // A deviation typed in stays shown when the panel is refreshed.
+                Answer(host, "3.00");
+                host.Ui(() => Click(feedback, "labelUpperLimitDev_Click"));
+                board.WaitGot("Pw0000000792050002300");
+                host.Ui(() =>
+                {
+                    feedback.DisplayRefresh(host.Form.CurrentSystemStatus);
+                    Assert.Equal("+3.00", Field<Control>(feedback, "labelUpperLimitDev").Text);
+                });
             });
         }
 
