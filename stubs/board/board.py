@@ -2,7 +2,7 @@
 """Stand-in for the weighing main board of the ITC81DB_0H checkweigher (the device on COM2).
 
 Written from the program's side of the protocol only: the frames the program builds in
-TransferData / TransferDataStream (src/TALDARIA/Forms/FormMain.3.cs) and the frames its
+TransferData / TransferDataStream (src/ITC81DB_0H/Forms/FormMain.MainBoardLink.cs) and the frames its
 ReceiveData / ReceiveCommandC/P/S handlers parse. It judges nothing; it answers reads with
 values it keeps, keeps what the program writes, acks writes, and sends the weight frames it
 is given on standard input (or in a file), counting each under its given judgment in the
