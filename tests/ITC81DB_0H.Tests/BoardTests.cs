@@ -18,7 +18,7 @@ using Xunit;
 namespace ITC81DB_0H.Tests
 {
     /// <summary>
-    /// The main board link on COM2 (issue 4): boot, Start/Stop, weight frames on the main display,
+    /// The main board link on COM2: boot, Start/Stop, weight frames on the main display,
     /// counters kept over a restart, and frames the receive checks turn away.
     /// </summary>
     public class BoardTests

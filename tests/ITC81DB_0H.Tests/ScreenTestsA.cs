@@ -17,7 +17,7 @@ using static ITC81DB_0H.Tests.Screens;
 namespace ITC81DB_0H.Tests
 {
     /// <summary>
-    /// The System and Configuration screens that work with the main board (issue 7): each test
+    /// The System and Configuration screens that work with the main board: each test
     /// opens the screen from the menu with the board stand-in on COM2, drives the screen's own
     /// handlers and checks the screen, the files and what the board received.
     /// </summary>
