@@ -21,14 +21,13 @@ namespace ITC81DB_0H.Forms
         {
             // The result is 0 when the item is handled or the lane is ignored, and -1 when
             // anything in the try throws.
-            int num = 0;
-            int num2 = 0;
+            int result = 0;
+            int countingOutputNumber = 0;
             try
             {
-                string text = lane;
                 // Only lane A is handled. Any other lane, null included, returns 0 without
                 // acknowledging the board or sending anything.
-                if (text != null && text == "A")
+                if (lane == "A")
                 {
                     // receiveData is fixed width: chars 0-1 are the judgment, 2-4 the alarm code,
                     // 5-9 the weight and 10-14 the ADC value. It must hold at least 15 characters.
@@ -403,10 +402,10 @@ namespace ITC81DB_0H.Forms
                     }
 
                     /***************유상카운팅 1***************/
-                    num2 = SystemConfig2.CountingOutput1Number;
-                    // An output is off when its mode or its number is 0. num2 is reloaded for the
-                    // second output below.
-                    if (SystemConfig2.CountingOutput1Mode != 0 && num2 != 0)
+                    countingOutputNumber = SystemConfig2.CountingOutput1Number;
+                    // An output is off when its mode or its number is 0. countingOutputNumber is
+                    // reloaded for the second output below.
+                    if (SystemConfig2.CountingOutput1Mode != 0 && countingOutputNumber != 0)
                     {
                         switch (SystemConfig2.CountingOutput1Mode)
                         {
@@ -419,7 +418,7 @@ namespace ITC81DB_0H.Forms
                                     // The check is >= rather than ==. If the number is lowered
                                     // below a count already reached, for example count 5 and
                                     // number now 3, the next matching item fires at once.
-                                    if (CountingOutput1Count >= num2)
+                                    if (CountingOutput1Count >= countingOutputNumber)
                                     {
                                         // The counter is cleared before the actions, so the next
                                         // run starts from zero even though the stop below halts
@@ -453,7 +452,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over || CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                 {
                                     CountingOutput1Count++; 
-                                    if (CountingOutput1Count >= num2)
+                                    if (CountingOutput1Count >= countingOutputNumber)
                                     {
                                         CountingOutput1Count = 0;
                                         if (SystemConfig2.IsCountingOutput1BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -474,7 +473,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over)
                                 {
                                     CountingOutput1Count++; 
-                                    if (CountingOutput1Count >= num2)
+                                    if (CountingOutput1Count >= countingOutputNumber)
                                     {
                                         CountingOutput1Count = 0;
                                         if (SystemConfig2.IsCountingOutput1BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -495,7 +494,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                 {
                                     CountingOutput1Count++; 
-                                    if (CountingOutput1Count >= num2)
+                                    if (CountingOutput1Count >= countingOutputNumber)
                                     {
                                         CountingOutput1Count = 0;
                                         if (SystemConfig2.IsCountingOutput1BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -517,8 +516,8 @@ namespace ITC81DB_0H.Forms
                     // The second output follows the same rules with its own counter and flags. It
                     // sends the same buzzer and stop commands and the same StartThreadMessage1,
                     // and only its pulse command differs. Both outputs can fire on the same item.
-                    num2 = SystemConfig2.CountingOutput2Number;
-                    if (SystemConfig2.CountingOutput2Mode != 0 && num2 != 0)
+                    countingOutputNumber = SystemConfig2.CountingOutput2Number;
+                    if (SystemConfig2.CountingOutput2Mode != 0 && countingOutputNumber != 0)
                     {
                         switch (SystemConfig2.CountingOutput2Mode)
                         {
@@ -526,7 +525,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Pass)
                                 {
                                     CountingOutput2Count++; 
-                                    if (CountingOutput2Count >= num2)
+                                    if (CountingOutput2Count >= countingOutputNumber)
                                     {
                                         CountingOutput2Count = 0;
                                         if (SystemConfig2.IsCountingOutput2BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -547,7 +546,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over || CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                 {
                                     CountingOutput2Count++; 
-                                    if (CountingOutput2Count >= num2)
+                                    if (CountingOutput2Count >= countingOutputNumber)
                                     {
                                         CountingOutput2Count = 0;
                                         if (SystemConfig2.IsCountingOutput2BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -568,7 +567,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Over)
                                 {
                                     CountingOutput2Count++; 
-                                    if (CountingOutput2Count >= num2)
+                                    if (CountingOutput2Count >= countingOutputNumber)
                                     {
                                         CountingOutput2Count = 0;
                                         if (SystemConfig2.IsCountingOutput2BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -589,7 +588,7 @@ namespace ITC81DB_0H.Forms
                                 if (CurrentWeightData.JudgmentStatus == DataStore.JudgmentStatus.Under)
                                 {
                                     CountingOutput2Count++; 
-                                    if (CountingOutput2Count >= num2)
+                                    if (CountingOutput2Count >= countingOutputNumber)
                                     {
                                         CountingOutput2Count = 0;
                                         if (SystemConfig2.IsCountingOutput2BuzzerOn == true) TransferData(CommunicationCommand.BuzzerOn, CommunicationID.MainBoard);
@@ -678,9 +677,9 @@ namespace ITC81DB_0H.Forms
             {
                 // Every exception in the try lands here. The frame is dropped without retry, and
                 // the caller sees only -1.
-                num = -1;
+                result = -1;
             }
-            return num;
+            return result;
         }
     }
 }
