@@ -16,16 +16,16 @@ namespace ITC81DB_0H.Forms
 	{
 		public void LoadSystemConfigurationFile2()
 		{
-			string text = "";
-			bool flag = false;
+			string FilePathName = "";
+			bool blnExists = false;
 			// Every settings file is opened the same way. The path is set on the shared
 			// smartFileIO object, and the file is opened whether or not it exists. A missing file
 			// is then filled with defaults, so the read below always has a record at offset 0.
-			text = this.PathSDCardSystemFile1Folder + "system2.cfg";
-			this.smartFileIO.FilePathName = text;
-			FileInfo fileInfo = new FileInfo(text);
-			flag = fileInfo.Exists;
-			if (flag)
+			FilePathName = this.PathSDCardSystemFile1Folder + "system2.cfg";
+			this.smartFileIO.FilePathName = FilePathName;
+			FileInfo fileInfo = new FileInfo(FilePathName);
+			blnExists = fileInfo.Exists;
+			if (blnExists)
 			{
 				this.smartFileIO.Open(this.BufferSmartUart);
 			}
@@ -94,13 +94,12 @@ namespace ITC81DB_0H.Forms
 				// An empty address stored in the file does not overwrite the address already held
 				// in SystemConfig2. A blank field therefore keeps the current or default address
 				// instead of clearing it.
-				string text2 = structSystemConfigurationItem2.EthernetAddress;
-				bool flag2 = text2 == "";
-				if (flag2)
+				string ethernetAddress = structSystemConfigurationItem2.EthernetAddress;
+				if (ethernetAddress == "")
 				{
-					text2 = this.SystemConfig2.EthernetAddress;
+					ethernetAddress = this.SystemConfig2.EthernetAddress;
 				}
-				this.SystemConfig2.EthernetAddress = text2;
+				this.SystemConfig2.EthernetAddress = ethernetAddress;
 			}
 			catch
 			{
@@ -158,13 +157,13 @@ namespace ITC81DB_0H.Forms
 		/// </summary>
 		public void SaveSystemParameter1File(SystemParameter1 item)
 		{
-			string text = "";
-			bool flag = false;
-			text = this.PathSDCardSystemFile1Folder + "SystemParameter1.cfg";
-			this.smartFileIO.FilePathName = text;
-			FileInfo fileInfo = new FileInfo(text);
-			flag = fileInfo.Exists;
-			if (flag)
+			string FilePathName = "";
+			bool blnExists = false;
+			FilePathName = this.PathSDCardSystemFile1Folder + "SystemParameter1.cfg";
+			this.smartFileIO.FilePathName = FilePathName;
+			FileInfo fileInfo = new FileInfo(FilePathName);
+			blnExists = fileInfo.Exists;
+			if (blnExists)
 			{
 				this.smartFileIO.Open(this.BufferSmartUart);
 			}
@@ -207,13 +206,13 @@ namespace ITC81DB_0H.Forms
 		/// </summary>
 		public void LoadSystemParameter1File(ref SystemParameter1 pItem)
 		{
-			string text = "";
-			bool flag = false;
-			text = this.PathSDCardSystemFile1Folder + "SystemParameter1.cfg";
-			this.smartFileIO.FilePathName = text;
-			FileInfo fileInfo = new FileInfo(text);
-			flag = fileInfo.Exists;
-			if (flag)
+			string FilePathName = "";
+			bool blnExists = false;
+			FilePathName = this.PathSDCardSystemFile1Folder + "SystemParameter1.cfg";
+			this.smartFileIO.FilePathName = FilePathName;
+			FileInfo fileInfo = new FileInfo(FilePathName);
+			blnExists = fileInfo.Exists;
+			if (blnExists)
 			{
 				this.smartFileIO.Open(this.BufferSmartUart);
 			}
@@ -236,8 +235,7 @@ namespace ITC81DB_0H.Forms
 				pItem.OptionBoard = structSystemParameter.OptionBoard;
 				// An empty EquipmentType in the file is read as "0". TransferParameter1 then sends
 				// "0" through the fill helper, not an empty field.
-				bool flag2 = structSystemParameter.EquipmentType == "";
-				if (flag2)
+				if (structSystemParameter.EquipmentType == "")
 				{
 					structSystemParameter.EquipmentType = "0";
 				}
@@ -294,13 +292,13 @@ namespace ITC81DB_0H.Forms
 		/// </summary>
 		public void SaveSystemParameter2File(SystemParameter2 item)
 		{
-			string text = "";
-			bool flag = false;
-			text = this.PathSDCardSystemFile1Folder + "SystemParameter2.cfg";
-			this.smartFileIO.FilePathName = text;
-			FileInfo fileInfo = new FileInfo(text);
-			flag = fileInfo.Exists;
-			if (flag)
+			string FilePathName = "";
+			bool blnExists = false;
+			FilePathName = this.PathSDCardSystemFile1Folder + "SystemParameter2.cfg";
+			this.smartFileIO.FilePathName = FilePathName;
+			FileInfo fileInfo = new FileInfo(FilePathName);
+			blnExists = fileInfo.Exists;
+			if (blnExists)
 			{
 				this.smartFileIO.Open(this.BufferSmartUart);
 			}
@@ -336,13 +334,13 @@ namespace ITC81DB_0H.Forms
 		/// </summary>
 		public void LoadSystemParameter2File(ref SystemParameter2 pItem)
 		{
-			string text = "";
-			bool flag = false;
-			text = this.PathSDCardSystemFile1Folder + "SystemParameter2.cfg";
-			this.smartFileIO.FilePathName = text;
-			FileInfo fileInfo = new FileInfo(text);
-			flag = fileInfo.Exists;
-			if (flag)
+			string FilePathName = "";
+			bool blnExists = false;
+			FilePathName = this.PathSDCardSystemFile1Folder + "SystemParameter2.cfg";
+			this.smartFileIO.FilePathName = FilePathName;
+			FileInfo fileInfo = new FileInfo(FilePathName);
+			blnExists = fileInfo.Exists;
+			if (blnExists)
 			{
 				this.smartFileIO.Open(this.BufferSmartUart);
 			}
