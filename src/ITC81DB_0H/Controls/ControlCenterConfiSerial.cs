@@ -494,7 +494,7 @@ namespace ITC81DB_0H.Controls
         {
             // The menu decides which port is written. Only COM1, COM3 and COM4 change anything,
             // yet the file is saved in every case.
-            DataStore.MenuBottomConfiguration array = ParentForm.CurrentConfigurationMenu();
+            DataStore.MenuBottomConfiguration menu = ParentForm.CurrentConfigurationMenu();
 
             // This branches on the combo's current index, not on the mode argument. All callers
             // pass the same value.
@@ -503,7 +503,7 @@ namespace ITC81DB_0H.Controls
                 // Index 16 (listed as OPC) is handled here as a Modbus slave port at baud index 0.
                 // The combo is reset with its handler detached, so Save is not re-armed.
                 case 16: // Open ModBus Slave
-                    switch (array)
+                    switch (menu)
                     {
                         case DataStore.MenuBottomConfiguration.SerialCOM1:
                             // The slave and the plain port are closed before the mode is stored
@@ -550,7 +550,7 @@ namespace ITC81DB_0H.Controls
                     break;
                 // Code 21 forces baud index 4 (115200) and ETX-only framing.
                 case 21: // ETX Mode
-                    switch (array)
+                    switch (menu)
                     {
                         case DataStore.MenuBottomConfiguration.SerialCOM1:
                             // Both Modbus kinds and the plain port are closed first, so the port
@@ -603,7 +603,7 @@ namespace ITC81DB_0H.Controls
                 // OpenModbusSlaveCOMx and 1 calls OpenModbusCOMx; any other value leaves the port
                 // closed.
                 case 22: // Modbus RTU
-                    switch (array)
+                    switch (menu)
                     {
                         case DataStore.MenuBottomConfiguration.SerialCOM1:
                             ParentForm.ParentForm.CloseModbusCOM1();
@@ -647,7 +647,7 @@ namespace ITC81DB_0H.Controls
                     }
                     break;
                 default:
-                    switch (array)
+                    switch (menu)
                     {
                         case DataStore.MenuBottomConfiguration.SerialCOM1:
                             ParentForm.ParentForm.CloseModbusSlaveCOM1();
