@@ -141,25 +141,25 @@ namespace ITC81DB_0H.Forms
             byte[] buffer = new byte[6];
 
             // STX
-            buffer[0] = Convert.ToByte(0xA0);
+            buffer[0] = 0xA0;
 
             // Machine Number bit7-1
-            buffer[1] = Convert.ToByte(0x00);
+            buffer[1] = 0x00;
 
             // Data Size
-            buffer[2] = Convert.ToByte(0x02);
+            buffer[2] = 0x02;
 
             // Write Err, Room Change Flag, Write Room Number(2Byte)
             if (num == 1)
             {
                 // This frame carries the room as the ASCII digits '0','1' or '0','2'.
-                buffer[3] = Convert.ToByte(0x30);
-                buffer[4] = Convert.ToByte(0x31);
+                buffer[3] = 0x30;
+                buffer[4] = 0x31;
             }
             else
             {
-                buffer[3] = Convert.ToByte(0x30);
-                buffer[4] = Convert.ToByte(0x32);
+                buffer[3] = 0x30;
+                buffer[4] = 0x32;
             }
 
             // Checksum
@@ -184,14 +184,14 @@ namespace ITC81DB_0H.Forms
             byte[] byteValue_WT = new byte[5];
 
             // respond word
-            buffer[0] = Convert.ToByte(0xE8);
-            buffer[1] = Convert.ToByte(0x00);
+            buffer[0] = 0xE8;
+            buffer[1] = 0x00;
 
             // Data size - 8 byte string
-            buffer[2] = Convert.ToByte(0x08);
-            buffer[3] = Convert.ToByte(0x01);                     // Actual Weight
-            buffer[4] = Convert.ToByte(0x00);                     // Empty
-            buffer[5] = Convert.ToByte(0x05);                     // Writer String
+            buffer[2] = 0x08;
+            buffer[3] = 0x01;                     // Actual Weight
+            buffer[4] = 0x00;                     // Empty
+            buffer[5] = 0x05;                     // Writer String
 
             // This is the length of the default ToString text, which uses the current culture's
             // decimal separator. Text longer than 5 characters keeps only its last 5, e.g. 1234.5
@@ -215,7 +215,7 @@ namespace ITC81DB_0H.Forms
             }
 
             // Lastbyte
-            buffer[11] = Convert.ToByte(0x00);
+            buffer[11] = 0x00;
 
             // Checksum
             buffer[11] = Helper.ChecksumCalculator(buffer);
@@ -232,14 +232,14 @@ namespace ITC81DB_0H.Forms
             byte[] byteValue_WT = new byte[5];
 
             // respond word
-            buffer[0] = Convert.ToByte(0xE8);
-            buffer[1] = Convert.ToByte(0x00);
+            buffer[0] = 0xE8;
+            buffer[1] = 0x00;
 
             // Data size - 8 byte string
-            buffer[2] = Convert.ToByte(0x08);
-            buffer[3] = Convert.ToByte(0x01);                     // Actual Weight
-            buffer[4] = Convert.ToByte(0x00);                     // Empty
-            buffer[5] = Convert.ToByte(0x05);                     // Writer String
+            buffer[2] = 0x08;
+            buffer[3] = 0x01;                     // Actual Weight
+            buffer[4] = 0x00;                     // Empty
+            buffer[5] = 0x05;                     // Writer String
 
             // Only the integer part before the first '.' is sent, right-aligned in 5 characters.
             // For example, 123.45 gives "  123" and -3.2 gives "   -3".
@@ -257,7 +257,7 @@ namespace ITC81DB_0H.Forms
             }
 
             // Lastbyte
-            buffer[11] = Convert.ToByte(0x00);
+            buffer[11] = 0x00;
 
             // Checksum
             buffer[11] = Helper.ChecksumCalculator(buffer);
@@ -275,26 +275,26 @@ namespace ITC81DB_0H.Forms
             byte[] buffer = new byte[6];
 
             // STX
-            buffer[0] = Convert.ToByte(0x98);
+            buffer[0] = 0x98;
 
             // Machine Number bit7-1
-            buffer[1] = Convert.ToByte(0x00);
+            buffer[1] = 0x00;
 
             // Data Size
-            buffer[2] = Convert.ToByte(0x02);
+            buffer[2] = 0x02;
 
             // Write Err, Room Change Flag, Write Room Number(2Byte)
             if (num == 1)
             {
                 // Unlike the 9410 frame, the room is sent as the binary bytes 00 01 or 00 02, not
                 // as ASCII digits.
-                buffer[3] = Convert.ToByte(0x00);
-                buffer[4] = Convert.ToByte(0x01);
+                buffer[3] = 0x00;
+                buffer[4] = 0x01;
             }
             else
             {
-                buffer[3] = Convert.ToByte(0x00);
-                buffer[4] = Convert.ToByte(0x02);
+                buffer[3] = 0x00;
+                buffer[4] = 0x02;
             }
 
             // Checksum 
@@ -318,12 +318,12 @@ namespace ITC81DB_0H.Forms
             byte[] byteValue_WT = new byte[5];
 
             // respond word
-            buffer[0] = Convert.ToByte(0x99);
-            buffer[1] = Convert.ToByte(0x00);
+            buffer[0] = 0x99;
+            buffer[1] = 0x00;
 
             // Data size - 7byte string
-            buffer[2] = Convert.ToByte(0x07);
-            buffer[3] = Convert.ToByte(0x12);                     // Actual Weight
+            buffer[2] = 0x07;
+            buffer[3] = 0x12;                     // Actual Weight
             
             string strwt = weight.Weight.ToString().Trim();
             string[] strWt1 = strwt.Split('.');
@@ -339,7 +339,7 @@ namespace ITC81DB_0H.Forms
             }
 
             // Lastbyte
-            buffer[9] = Convert.ToByte(0x12);
+            buffer[9] = 0x12;
 
             // Checksum
             buffer[10] = 0;
