@@ -873,10 +873,10 @@ namespace ITC81DB_0H.Controls
                     strBuilder.Append((char)0x1B);
                     strBuilder.Append("EX----;");
                     strBuilder.Append((char)0x0D);
-                    strBuilder.Append((char)0x02);
+                    strBuilder.Append(SerialData.STX);
                     strBuilder.Append("TZ1.00I;13");
                     strBuilder.Append((char)0x0D);
-                    strBuilder.Append((char)0x03);
+                    strBuilder.Append(SerialData.ETX);
                     break;
                 case 7: // "imaje 9410 OPT2":
                     sendBuffer16 = new byte[12];  // 보내는 Buffer 크기 12

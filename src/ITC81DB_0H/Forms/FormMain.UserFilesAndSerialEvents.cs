@@ -675,7 +675,7 @@ namespace ITC81DB_0H.Forms
                     break;
                 case (int)ExternalSerial.ESTA:
 
-                    if (CurrentReadData1.Length > 6 && CurrentReadData1[0] == (char)2)
+                    if (CurrentReadData1.Length > 6 && CurrentReadData1[0] == SerialData.STX)
                     {
                         if (CurrentReadData1[3] == 0x15)
                         {
@@ -703,11 +703,11 @@ namespace ITC81DB_0H.Forms
                 //OPT2 Origianl
                 case (int)ExternalSerial.OPT2:
                     int Value = 0;
-                    if (CurrentReadData1.Length > 0 && CurrentReadData1[0] == (char)2)
+                    if (CurrentReadData1.Length > 0 && CurrentReadData1[0] == SerialData.STX)
                     {
                         CurrentOPT2COM1.IsReceivedData = true;
 
-                        if (CurrentReadData1.Length != 7 || CurrentReadData1.Length < 7 || CurrentReadData1[6] != (char)3)
+                        if (CurrentReadData1.Length != 7 || CurrentReadData1.Length < 7 || CurrentReadData1[6] != SerialData.ETX)
                         {
                             CurrentOPT2COM1.IsErrorReceivedData = true;
                             TransferSerialCOM1(ResponseFrameOPT2());
@@ -843,7 +843,7 @@ namespace ITC81DB_0H.Forms
                     break;
                 case (int)ExternalSerial.ESTA:
 
-                    if (CurrentReadData1.Length > 6 && CurrentReadData1[0] == (char)2)
+                    if (CurrentReadData1.Length > 6 && CurrentReadData1[0] == SerialData.STX)
                     {
                         if (CurrentReadData1[3] == 0x15)
                         {
@@ -872,12 +872,12 @@ namespace ITC81DB_0H.Forms
                 case (int)ExternalSerial.OPT2:
                     int Value = 0;
 
-                    if (CurrentReadData1.Length > 0 && CurrentReadData1[0] == (char)2)
+                    if (CurrentReadData1.Length > 0 && CurrentReadData1[0] == SerialData.STX)
                     {
 
                         CurrentOPT2COM3.IsReceivedData = true;
 
-                        if (CurrentReadData1.Length != 7 || CurrentReadData1.Length < 7 || CurrentReadData1[6] != (char)3)
+                        if (CurrentReadData1.Length != 7 || CurrentReadData1.Length < 7 || CurrentReadData1[6] != SerialData.ETX)
                         {
                             CurrentOPT2COM3.IsErrorReceivedData = true;
                             TransferSerialCOM3(ResponseFrameOPT2());
