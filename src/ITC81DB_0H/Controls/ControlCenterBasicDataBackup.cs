@@ -285,24 +285,16 @@ namespace ITC81DB_0H.Controls
         /// </summary>
         private void FileCopy(FileInfo file, string fileName)
         {
+            string target = (FileIndex == 0) ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString());
             try
             {   
-                if (FileIndex == 0)
-                {
-                    file.CopyTo(fileName);
-                    FileIndex = 0;
-                }
-                else
-                {
-                    file.CopyTo(fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString()));
-                    FileIndex = 0;
-                }
+                file.CopyTo(target);
+                FileIndex = 0;
             }
             catch
             {
                 // Only an existing target counts as a name clash. Then the suffix grows by one and
                 // the copy is tried again; any other failure is passed to the caller.
-                string target = (FileIndex == 0) ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString());
                 if (!File.Exists(target))
                 {
                     FileIndex = 0;
