@@ -128,9 +128,6 @@ namespace ITC81DB_0H
                 this.labelHelp5.Text = "- 自动复位：未设置测量值时计数复位";
                 this.labelHelp6.Text = "（例如，设置模式通过，设置编号3：在第二遍通过后确定第一NG时，计数器重置为0）";
             }
-            else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
-            {
-            }
             //러시아어
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {

@@ -720,9 +720,6 @@ namespace ITC81DB_0H.Controls
                 this.buttonCommunicationLog.DownImage = new Bitmap(images.GetImage(Class1.ButtonImages.BtnImg_Select_Down_CN_160x48));
                 this.buttonCommunicationLog.UpImage = new Bitmap(images.GetImage(Class1.ButtonImages.BtnImg_Select_Up_CN_160x48));
             }
-            else if (this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
-            {
-            }
             else if (this.ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
                 this.labelTitleCommunicationLog.Text = "Журнал обмена";

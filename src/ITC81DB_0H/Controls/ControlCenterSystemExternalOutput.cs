@@ -622,9 +622,6 @@ namespace ITC81DB_0H.Controls {
                 this.comboBoxSorter6Mode.Items.Add("其他不良");
                 this.comboBoxSorter6Mode.SelectedIndexChanged += new System.EventHandler(this.comboBoxSorter6Mode_SelectedIndexChanged);
             }
-            else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
-            {
-            }
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {
                 this.smartGroupBox1.Image = new System.Drawing.Bitmap(oLanguageImages.GetImage(Class1.ButtonImages.MainDisplay_External_Output2));

@@ -117,10 +117,6 @@ namespace ITC81DB_0H.Controls
                 comboBoxSorterB.SelectedIndex = 2;
                 comboBoxSorterB.SelectedIndexChanged += new EventHandler(comboBoxSorterB_SelectedIndexChanged);
             }
-            else if(ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Czech)
-            {
-
-            }
             else if(ParentForm.ParentForm.SystemConfig1.Language == LanguageID.Russian)
             {
                 smartGroupBox1.Image = new Bitmap(C_ImageResource.GetImage(Class1.ButtonImages.Left_Right_Image_Balance_RU));

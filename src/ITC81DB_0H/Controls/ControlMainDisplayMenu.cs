@@ -122,10 +122,6 @@ namespace ITC81DB_0H.Controls
                 comboBoxSorterB.SelectedIndexChanged += new System.EventHandler(comboBoxSorterB_SelectedIndexChanged);
             }
 
-            else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Czech)
-            {
-            }
-
             else if (ParentForm.ParentForm.SystemConfig1.Language == DataStore.LanguageID.Russian)
             {
                 buttonBypassDirection.DownImage = new System.Drawing.Bitmap((Image)imgCode.GetImage((ITC81DB_0H_ImageDll.Class1.ButtonImages)873));
