@@ -387,7 +387,21 @@ namespace ITC81DB_0H.Tests
                         using (TcpClient link = listener.AcceptTcpClient())
                         {
                             link.ReceiveTimeout = 10000;
-                            Assert.Equal("\u0002IN0010001010.00020.00030.00P  12.34\u0003", new StreamReader(link.GetStream(), Latin1).ReadLine());
+                            var reader = new StreamReader(link.GetStream(), Latin1);
+                            Assert.Equal("\u0002IN0010001010.00020.00030.00P  12.34\u0003", reader.ReadLine());
+                            board.Send("weight 02 000 1300");               // sent at once on the open link
+                            Assert.Equal("\u0002IN0010001010.00020.00030.00P  13.00\u0003", reader.ReadLine());
+                        }
+                        // The host drops the link and the client connects again: no item is sent twice.
+                        var screen = host.Form.ChildFormMenu.CenterConfiEthernet;
+                        host.WaitFor(() => Field<Control>(screen, "labelClientStatus").Text == ">Disconnected Server");
+                        host.Ui(() => Call(screen, "buttonClientStart_Click", null, EventArgs.Empty));
+                        using (TcpClient link = listener.AcceptTcpClient())
+                        {
+                            link.ReceiveTimeout = 10000;
+                            host.WaitFor(() => !Field<bool>(host.Form, "IsEthernetThreadStop"));
+                            board.Send("weight 02 000 1400");
+                            Assert.Equal("\u0002IN0010001010.00020.00030.00P  14.00\u0003", new StreamReader(link.GetStream(), Latin1).ReadLine());
                         }
                     }, null, ("COM2", board.Path));
                 }

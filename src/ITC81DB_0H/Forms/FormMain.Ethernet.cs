@@ -438,8 +438,8 @@ namespace ITC81DB_0H.Forms
 
         /// <summary>
         /// The data is stored as pending before connecting. If the link is down, the receive thread
-        /// sends it after connecting; otherwise it is sent at once. Only the latest pending item is
-        /// kept.
+        /// sends it after connecting; otherwise it is sent at once and is no longer pending. Only
+        /// the latest pending item is kept.
         /// </summary>
         public void EthernetWeightData(String strTemp)
         {
@@ -449,7 +449,10 @@ namespace ITC81DB_0H.Forms
             if (IsEthernetThreadStop == true)
                 EthernetClientConnect();
             else
+            {
+                this.IsEthernetTransferData = false;
                 EthernetSendMessage((String)this.EthernetTransferData);
+            }
         }
 
         public void EthernetWeightData(byte[] bytes)
@@ -460,7 +463,10 @@ namespace ITC81DB_0H.Forms
             if (IsEthernetThreadStop == true)
                 EthernetClientConnect();
             else
+            {
+                this.IsEthernetTransferData = false;
                 EthernetSendMessage((byte[])this.EthernetTransferData);
+            }
         }
 
         public void EthernetWeightData(byte temp)
@@ -471,7 +477,10 @@ namespace ITC81DB_0H.Forms
             if (IsEthernetThreadStop == true)
                 EthernetClientConnect();
             else
+            {
+                this.IsEthernetTransferData = false;
                 EthernetSendMessage((byte)this.EthernetTransferData);
+            }
         }
         #endregion
 
