@@ -205,7 +205,7 @@ namespace TALDARIA.Forms
         public void EthernetWeightData(string strTemp)
         {
             // The payload is stored before the connection check so that the receive thread can
-            // send it once a connection started here succeeds.
+            // send it once a connection started here succeeds; sent at once, it is no longer pending.
             IsEthernetTransferData = true;
             EthernetTransferData = strTemp;
 
@@ -215,6 +215,7 @@ namespace TALDARIA.Forms
             }
             else
             {
+                IsEthernetTransferData = false;
                 EthernetSendMessage((string)EthernetTransferData);
             }
         }
@@ -230,6 +231,7 @@ namespace TALDARIA.Forms
             }
             else
             {
+                IsEthernetTransferData = false;
                 EthernetSendMessage((byte[])EthernetTransferData);
             }
         }
@@ -245,6 +247,7 @@ namespace TALDARIA.Forms
             }
             else
             {
+                IsEthernetTransferData = false;
                 EthernetSendMessage((byte)EthernetTransferData);
             }
         }
